@@ -1,0 +1,308 @@
+namespace TelsaTra.Presentation.Web.ServiceClient.BlogService {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BlogEntity", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.DataContract" +
+        "s")]
+    [System.SerializableAttribute()]
+    public class BlogEntity : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogClickCountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogCommentCountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BlogDescriptionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.DateTime BlogLastCreatePostTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogPostCountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogRankField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogScoreField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string BlogTitleField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int BlogUserIDField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogClickCount {
+            get {
+                return this.BlogClickCountField;
+            }
+            set {
+                if ((this.BlogClickCountField.Equals(value) != true)) {
+                    this.BlogClickCountField = value;
+                    this.RaisePropertyChanged("BlogClickCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogCommentCount {
+            get {
+                return this.BlogCommentCountField;
+            }
+            set {
+                if ((this.BlogCommentCountField.Equals(value) != true)) {
+                    this.BlogCommentCountField = value;
+                    this.RaisePropertyChanged("BlogCommentCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BlogDescription {
+            get {
+                return this.BlogDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BlogDescriptionField, value) != true)) {
+                    this.BlogDescriptionField = value;
+                    this.RaisePropertyChanged("BlogDescription");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime BlogLastCreatePostTime {
+            get {
+                return this.BlogLastCreatePostTimeField;
+            }
+            set {
+                if ((this.BlogLastCreatePostTimeField.Equals(value) != true)) {
+                    this.BlogLastCreatePostTimeField = value;
+                    this.RaisePropertyChanged("BlogLastCreatePostTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogPostCount {
+            get {
+                return this.BlogPostCountField;
+            }
+            set {
+                if ((this.BlogPostCountField.Equals(value) != true)) {
+                    this.BlogPostCountField = value;
+                    this.RaisePropertyChanged("BlogPostCount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogRank {
+            get {
+                return this.BlogRankField;
+            }
+            set {
+                if ((this.BlogRankField.Equals(value) != true)) {
+                    this.BlogRankField = value;
+                    this.RaisePropertyChanged("BlogRank");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogScore {
+            get {
+                return this.BlogScoreField;
+            }
+            set {
+                if ((this.BlogScoreField.Equals(value) != true)) {
+                    this.BlogScoreField = value;
+                    this.RaisePropertyChanged("BlogScore");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BlogTitle {
+            get {
+                return this.BlogTitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BlogTitleField, value) != true)) {
+                    this.BlogTitleField = value;
+                    this.RaisePropertyChanged("BlogTitle");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int BlogUserID {
+            get {
+                return this.BlogUserIDField;
+            }
+            set {
+                if ((this.BlogUserIDField.Equals(value) != true)) {
+                    this.BlogUserIDField = value;
+                    this.RaisePropertyChanged("BlogUserID");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.PropertyChangedField, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.PropertyChangedField, value)));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="FaultBase", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContra" +
+        "cts")]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BlogGeneralFault))]
+    [System.SerializableAttribute()]
+    public class FaultBase : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string MessageField;
+        
+        private System.ComponentModel.PropertyChangedEventHandler PropertyChangedField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message {
+            get {
+                return this.MessageField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.MessageField, value) != true)) {
+                    this.MessageField = value;
+                    this.RaisePropertyChanged("Message");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            add {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(this.PropertyChangedField, value)));
+            }
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            remove {
+                this.PropertyChangedField = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(this.PropertyChangedField, value)));
+            }
+        }
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedField;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.F" +
+        "aultContracts")]
+    [System.SerializableAttribute()]
+    public class BlogGeneralFault : FaultBase {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private BlogGeneralFaultType FaultTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public BlogGeneralFaultType FaultType {
+            get {
+                return this.FaultTypeField;
+            }
+            set {
+                if ((this.FaultTypeField.Equals(value) != true)) {
+                    this.FaultTypeField = value;
+                    this.RaisePropertyChanged("FaultType");
+                }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class BlogServiceClient : System.ServiceModel.ClientBase<IBlogService>, IBlogService {
+        
+        public BlogServiceClient() {
+        }
+        
+        public BlogServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public BlogServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public BlogServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public BlogServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public void ModifyBlogInfo(BlogEntity be) {
+            base.Channel.ModifyBlogInfo(be);
+        }
+        
+        public BlogEntity GetBlogInfo(string userName) {
+            return base.Channel.GetBlogInfo(userName);
+        }
+        
+        public void ReadBlog(int blogID) {
+            base.Channel.ReadBlog(blogID);
+        }
+    }
+}

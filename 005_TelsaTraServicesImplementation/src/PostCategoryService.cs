@@ -1,0 +1,243 @@
+using System;
+using System.Linq;
+using System.Net.Mail;
+using TelsaTra.Services.Interfaces.ServiceContracts;
+using TelsaTra.Services.Interfaces.DataContracts;
+using TelsaTra.Services.Interfaces.FaultContracts;
+using TelsaTra.DataAccess.LinqToSql;
+using System.ServiceModel;
+using System.Data.Common;
+
+namespace TelsaTra.Services.Implementation
+{
+    public class PostCategoryService : IPostCategoryService
+    {
+        public void CreatePostCategory(PostCategoryEntity postCategory)
+        {
+            try
+            {
+                if (postCategory == null)
+                {
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的PostCategoryEntity", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+                if (string.IsNullOrEmpty(postCategory.PostCategoryName))
+                {
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的分类名", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+
+                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.Personal)
+                {
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的用户ID", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+
+                using (TelsaTraContext context = new TelsaTraContext())
+                {
+                    if (postCategory.PostCategoryType == PostCategoryType.Blog)
+                    {
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Blog && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryStatus == 1).Count() > 0)
+                        {
+                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该网站文章分类已存在", CreatePostCategoryFaultType.PostCategoryExists));
+                        }
+                    }
+                    else if (postCategory.PostCategoryType == PostCategoryType.Personal)
+                    {
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Personal && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryUserID == postCategory.PostCategoryUserID && pc.PostCategoryStatus == 1).Count() > 0)
+                        {
+                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该个人文章分类已存在", CreatePostCategoryFaultType.PostCategoryExists));
+                        }
+
+                        if (context.Users.Where(user => user.UserID == postCategory.PostCategoryUserID && user.UserStatus == 1).Count() <= 0)
+                        {
+                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该用户不存在", CreatePostCategoryFaultType.UserNotExist));
+                        }
+                    }
+
+                    context.PostCategories.InsertOnSubmit(new PostCategory() { PostCategoryName = postCategory.PostCategoryName, PostCategoryDescription = postCategory.PostCategoryDescription, PostCategoryType = (byte)postCategory.PostCategoryType, PostCategoryUserID = postCategory.PostCategoryUserID, PostCategoryPostCount = 0, PostCategoryStatus = 1 });
+                    context.SubmitChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex is FaultException)
+                {
+                    throw;
+                }
+                else if (ex is DbException)
+                {
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.Database));
+                }
+                else
+                {
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.Unknown));
+                }
+            }
+        }
+
+        public void ModifyPostCategory(PostCategoryEntity postCategory)
+        {
+            try
+            {
+                if (postCategory == null)
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的PostCategoryEntity", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+                if (string.IsNullOrEmpty(postCategory.PostCategoryName))
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类名", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+                if (postCategory.PostCategoryID <= 0)
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类ID", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.Personal)
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的用户ID", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                }
+
+                using (TelsaTraContext context = new TelsaTraContext())
+                {
+                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategory.PostCategoryID && cat.PostCategoryStatus == 1).SingleOrDefault();
+                    if (targetPostCategory == null)
+                    {
+                        throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("分类不存在", ModifyPostCategoryFaultType.PostCategoryNotExist));
+                    }
+
+                    targetPostCategory.PostCategoryName = postCategory.PostCategoryName;
+                    targetPostCategory.PostCategoryDescription = postCategory.PostCategoryDescription;
+
+                    context.SubmitChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex is FaultException)
+                {
+                    throw;
+                }
+                else if (ex is DbException)
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.Database));
+                }
+                else
+                {
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.Unknown));
+                }
+            }
+        }
+
+        public PostCategoryEntity[] GetPersonalPostCategoryList(int userID)
+        {
+            try
+            {
+                using (TelsaTraContext context = new TelsaTraContext())
+                {
+                    return context.PostCategories.Where(pc => pc.PostCategoryUserID == userID && pc.PostCategoryType == (byte)PostCategoryType.Personal && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    {
+                        PostCategoryID = pc.PostCategoryID,
+                        PostCategoryName = pc.PostCategoryName,
+                        PostCategoryDescription = pc.PostCategoryDescription,
+                        PostCategoryUserID = pc.PostCategoryUserID,
+                        PostCategoryPostCount = pc.PostCategoryPostCount,
+                        PostCategoryType = PostCategoryType.Personal
+                    }).ToArray();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex is FaultException)
+                {
+                    throw;
+                }
+                else if (ex is DbException)
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                }
+                else
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                }
+            }
+        }
+
+        public PostCategoryEntity[] GetBlogPostCategoryList()
+        {
+            try
+            {
+                using (TelsaTraContext context = new TelsaTraContext())
+                {
+                    return context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Blog && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    {
+                        PostCategoryID = pc.PostCategoryID,
+                        PostCategoryName = pc.PostCategoryName,
+                        PostCategoryDescription = pc.PostCategoryDescription,
+                        PostCategoryUserID = pc.PostCategoryUserID,
+                        PostCategoryPostCount = pc.PostCategoryPostCount,
+                        PostCategoryType = PostCategoryType.Blog
+                    }).ToArray();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex is FaultException)
+                {
+                    throw;
+                }
+                else if (ex is DbException)
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                }
+                else
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                }
+            }
+        }
+
+        public void DeletePostCategory(int postCategoryID, PostCategoryType pct)
+        {
+            try
+            {
+                if (postCategoryID <= 0)
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("无效的文章分类ID", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                }
+
+                using (TelsaTraContext context = new TelsaTraContext())
+                {
+                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategoryID && cat.PostCategoryStatus == 1).SingleOrDefault();
+                    if (targetPostCategory != null)
+                    {
+                        if (targetPostCategory.PostCategoryType == (byte)pct)
+                        {
+                            targetPostCategory.PostCategoryStatus = 0;
+                            context.SubmitChanges();
+                        }
+                        else
+                        {
+                            throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                        }
+                    }
+                    else
+                    {
+                        throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                if (ex is FaultException)
+                {
+                    throw;
+                }
+                else if (ex is DbException)
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                }
+                else
+                {
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                }
+            }
+        }
+    }
+}

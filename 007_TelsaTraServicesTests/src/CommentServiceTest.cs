@@ -1,0 +1,122 @@
+using TelsaTra.Services.Tests.CommentService;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System.ServiceModel;
+using System.Net;
+
+namespace TelsaTra.Services.Tests
+{
+#warning 这里的TEST和博客文章和目录有关系，因此必须先把它们测试通过
+    /// <summary>
+    ///这是 CommentServiceTest 的测试类，旨在
+    ///包含所有 CommentServiceTest 单元测试
+    ///</summary>
+    [TestClass()]
+    public class CommentServiceTest
+    {
+
+        private TestContext testContextInstance;
+
+        /// <summary>
+        ///获取或设置测试上下文，上下文提供
+        ///有关当前测试运行及其功能的信息。
+        ///</summary>
+        public TestContext TestContext
+        {
+            get
+            {
+                return testContextInstance;
+            }
+            set
+            {
+                testContextInstance = value;
+            }
+        }
+
+        /// <summary>
+        ///LeaveCommentTest 的测试
+        ///</summary>
+        [TestMethod()]
+        public void LeaveCommentTest()
+        {
+            // Both calls target post 27. The second has no user ID and passes a guest name and
+            // link instead.
+            CommentServiceClient client = new CommentServiceClient();
+            try
+            {
+                //测试登陆的情况
+                client.LeaveComment(new CommentEntity { CommentContent = "哈哈哈",
+                    CommentUserID = 4, CommentUserIP=IPAddress.Parse("192.168.0.1"),CommentPostID = 27 }, CommentVisibleType.VisibleToPoster);
+#warning 先手工设置文章的评论数目是2，验证评论增加正确，在执行完下面的代码确认评论数目变为3
+                //由于测试时已经设置当前用户博客没有开启评论私有，因此再次提交方法VisibleToPoster也可正常提交
+                client.LeaveComment(new CommentEntity { CommentContent = "哈哈哈", CommentUserName = "guestuser", CommentUserLink = "http://guestuser.example", CommentUserIP = IPAddress.Parse("192.168.0.1"), CommentPostID = 27 }, CommentVisibleType.VisibleToAll);
+            }
+            catch (FaultException<LeaveCommentFault> ex)
+            {
+                // Only a LeaveCommentFault turns into Inconclusive; any other fault or
+                // communication error fails the test. The fault type and message are joined with
+                // no separator.
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        /// <summary>
+        ///GetCommentListTest 的测试
+        ///</summary>
+        [TestMethod()]
+        public void GetCommentListTest()
+        {
+            // The expected counts come from the database: user 4 sees 3 comments on post 27 and
+            // user 1 sees 2. These counts hold only after LeaveCommentTest has added its comments
+            // to the preset data, and MSTest does not fix the order in which tests run.
+            CommentServiceClient client = new CommentServiceClient();
+            try
+            {
+                //测试当前用户获取评论列表
+                Assert.AreEqual(client.GetCommentList(27, 4).Length, 3);
+                //测试其他人只能获得两条评论
+                Assert.AreEqual(client.GetCommentList(27, 1).Length, 2);
+            }
+            catch (FaultException<GeneralFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        /// <summary>
+        ///ModifyCommentTest 的测试
+        ///</summary>
+        [TestMethod()]
+        public void ModifyCommentTest()
+        {
+            CommentServiceClient client = new CommentServiceClient();
+            try
+            {
+                // Edits comment 1 as user 4, the same comment that DeleteCommentTest removes, so
+                // the result depends on which test runs first.
+                client.ModifyComment(new CommentEntity { CommentContent ="mmmmmmmmmmmmmmmmmmmmmmm", 
+                    CommentUserIP = IPAddress.Parse("192.168.0.2"),CommentID = 1,CommentUserID=4});
+            }
+            catch (FaultException<ModiyCommentFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        /// <summary>
+        ///DeleteCommentTest 的测试
+        ///</summary>
+        [TestMethod()]
+        public void DeleteCommentTest()
+        {
+            CommentServiceClient client = new CommentServiceClient();
+            try
+            {
+                client.DeleteComment(1,4);
+            }
+            catch (FaultException<DeleteCommentFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using TelsaTra.Services.Tests.PostService;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using System.ServiceModel;
+
+namespace TelsaTra.Services.Tests
+{
+    /// <summary>
+    /// Tests call the live post service through the endpoint in the configuration file and depend
+    /// on rows that already exist: user 4, blog category 11, personal category 9 and post 27.
+    /// </summary>
+    [TestClass]
+    public class PostServiceTest
+    {
+
+        private TestContext testContextInstance;
+
+        /// <summary>
+        ///Gets or sets the test context which provides
+        ///information about and functionality for the current test run.
+        ///</summary>
+        public TestContext TestContext
+        {
+            get
+            {
+                return testContextInstance;
+            }
+            set
+            {
+                testContextInstance = value;
+            }
+        }
+        #region 测试 CreatePost
+
+
+        /// <summary>
+        /// 测试用的，创建一个Post
+        /// </summary>
+        [TestMethod]
+        public void CreatePostTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            try
+            {
+                // Fails with a CreatePostFault if user 4 or either category ID is absent; each
+                // successful run adds another post.
+                client.CreatePost(new PostEntity()
+                {
+                    PostUserID = 4,
+                    PostTitle = "标题",
+                    PostContent = "内容",
+                    PostBlogCategoryID = 11,
+                    PostPersonalCategoryID = 9,
+                    PostSummary = "简介",
+                    IsHidden=false
+                });
+            }
+            catch (FaultException<CreatePostFault> ex)
+            {
+                // Only the declared fault type becomes inconclusive; any other exception, such as
+                // a communication error, still fails the test.
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+        #endregion
+        #region 测试 ModifyPost
+
+        /// <summary>
+        /// 测试用的，修改一个post
+        /// </summary>
+        [TestMethod]
+        public void ModifyPostTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            try
+            {
+                // Post 27 is also the one ReadPostTest reads, so change both IDs together.
+                client.ModifyPost(new PostEntity()
+                {
+                    PostUserID = 4,
+                    PostTitle = "修改标题",
+                    PostContent = "修改内容",
+                    PostBlogCategoryID = 11,
+                    PostPersonalCategoryID = 9,
+                    PostSummary = "修改简介",
+                    PostID = 27,
+                    IsHidden=false
+                });
+            }
+            catch (FaultException<ModifyPostFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        #endregion
+        #region 测试 UserGetPostListByCategoryID
+
+        /// <summary>
+        /// 测试用的，通过分类id来获取Post
+        /// </summary>
+        [TestMethod]
+        public void UserGetPostListByCategoryIDTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            try
+            {
+                // Passes only while user 4 has exactly one matching post in category 9, so posts
+                // added by CreatePostTest can break it.
+                Assert.AreEqual(client.UserGetPostList(4, 9, 0, 0).Length,1);
+            }
+            catch (FaultException<GeneralFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        #endregion
+        #region 测试 ReadPost
+
+        /// <summary>
+        /// 测试用的，读取一篇文章的内容
+        /// </summary>
+        [TestMethod]
+        public void ReadPostTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            try
+            {
+                Assert.AreEqual(client.ReadPost(27, 4).PostID, 27);
+            }
+            catch (FaultException<GeneralFault> ex)
+            {
+                Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
+            }
+        }
+
+        #endregion
+    }
+}

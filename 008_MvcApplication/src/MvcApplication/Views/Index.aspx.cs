@@ -1,0 +1,13 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using MvcApplication.Models;
+
+namespace MvcApplication.Views
+{
+    public partial class UserDefault : System.Web.Mvc.ViewPage<UserDefaultViewData>
+    {
+    }
+}
