@@ -24,13 +24,13 @@ namespace TelsaTra.Services.Implementation
             {
                 #region 验证入口参数
                 if (be == null)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的BlogEntity", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的BlogEntity", BlogGeneralFaultType.InvalidArgument));
                 if (be.BlogUserID <= 0)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的用户ID", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的用户ID", BlogGeneralFaultType.InvalidArgument));
                 if (String.IsNullOrEmpty(be.BlogTitle))
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客标题", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客标题", BlogGeneralFaultType.InvalidArgument));
                 if (String.IsNullOrEmpty(be.BlogDescription))
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客描述", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客描述", BlogGeneralFaultType.InvalidArgument));
                 #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -52,9 +52,9 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is System.Data.Common.DbException)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.database));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.SqlException));
 
-                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.unknown));
+                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.UnknowException));
             }
         }
 
@@ -68,7 +68,7 @@ namespace TelsaTra.Services.Implementation
             {
                 #region 验证入口参数
                 if (String.IsNullOrEmpty(userName))
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的用户名", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的用户名", BlogGeneralFaultType.InvalidArgument));
                 #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -100,7 +100,7 @@ namespace TelsaTra.Services.Implementation
                         return be;
                     }
                     else
-                        throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("博客不存在或已删除", BlogGeneralFaultType.argumentException));
+                        throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("博客不存在或已删除", BlogGeneralFaultType.InvalidArgument));
                 }
             }
             catch (Exception ex)
@@ -108,9 +108,9 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is System.Data.Common.DbException)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.database));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.SqlException));
 
-                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.unknown));
+                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.UnknowException));
             }
         }
 
@@ -124,7 +124,7 @@ namespace TelsaTra.Services.Implementation
             {
                 #region 验证入口参数
                 if (blogID <= 0)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客ID", BlogGeneralFaultType.argumentException));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault("无效的博客ID", BlogGeneralFaultType.InvalidArgument));
                 #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -145,9 +145,9 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is System.Data.Common.DbException)
-                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.database));
+                    throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.SqlException));
 
-                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.unknown));
+                throw new FaultException<BlogGeneralFault>(new BlogGeneralFault(ex.Message, BlogGeneralFaultType.UnknowException));
             }
         }
     }

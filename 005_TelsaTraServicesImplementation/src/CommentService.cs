@@ -36,22 +36,22 @@ namespace TelsaTra.Services.Implementation
                 //参数非空检查
                 if (ce == null)
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的CommentEntity", LeaveCommentFaultType.ArgumentFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的CommentEntity", LeaveCommentFaultType.InvalidArgument));
                 }
 
                 if (ce.CommentPostID <= 0)
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的文章ID", LeaveCommentFaultType.ArgumentFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的文章ID", LeaveCommentFaultType.InvalidArgument));
                 }
 
                 if (ce.CommentUserID <= 0 && string.IsNullOrEmpty(ce.CommentUserName))
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("未指定评论人姓名", LeaveCommentFaultType.ArgumentFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("未指定评论人姓名", LeaveCommentFaultType.InvalidArgument));
                 }
 
                 if (string.IsNullOrEmpty(ce.CommentContent))
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的评论内容", LeaveCommentFaultType.ArgumentFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的评论内容", LeaveCommentFaultType.InvalidArgument));
                 }
 
                 #endregion
@@ -62,7 +62,7 @@ namespace TelsaTra.Services.Implementation
 
                     if (post == null)
                     {
-                        throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("该帖子不被公开或已删除", LeaveCommentFaultType.InvalidPostID));
+                        throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("该帖子不被公开或已删除", LeaveCommentFaultType.PostNotExist));
                     }
 
                     //检查blog状态
@@ -70,7 +70,7 @@ namespace TelsaTra.Services.Implementation
 
                     if (blog == null)
                     {
-                        throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("该BLOG不存在或已删除", LeaveCommentFaultType.InvalidBlogID));
+                        throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("该BLOG不存在或已删除", LeaveCommentFaultType.BlogNotExist));
                     }
 
                     //评论计数
@@ -99,11 +99,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (exp is DbException)
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault(exp.Message, LeaveCommentFaultType.SqlFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault(exp.Message, LeaveCommentFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault(exp.Message, LeaveCommentFaultType.UnknownFault));
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault(exp.Message, LeaveCommentFaultType.UnknowException));
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace TelsaTra.Services.Implementation
                 {
                     if (postID <= 0)
                     {
-                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("无效的文章ID", CommentGeneralFaultType.ArgumentFault));
+                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("无效的文章ID", CommentGeneralFaultType.InvalidArgument));
                     }
 
             #endregion
@@ -133,18 +133,18 @@ namespace TelsaTra.Services.Implementation
                         var post = context.Posts.SingleOrDefault(p => p.PostID == postID && (p.PostStatus == Convert.ToByte(PostStatus.APPROVED) || (p.PostStatus == Convert.ToByte(PostStatus.DRAFT) && userID == p.PostUserID)));
                         if (post == null)
                         {
-                            throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("该文章不存在", CommentGeneralFaultType.ArgumentFault));
+                            throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("该文章不存在", CommentGeneralFaultType.InvalidArgument));
                         }
 
                         var q = context.Comments.Where(c => c.CommentPostID == postID);
                         if (post.PostUserID == userID)
                         {
                             //贴主可见已公开、已审核的评论
-                            q = q.Where(c => c.CommentStatus == Convert.ToByte(CommentVisibleType.APPROVED) || c.CommentStatus == Convert.ToByte(CommentVisibleType.Public));
+                            q = q.Where(c => c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToAll) || c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToPoster));
                         }
                         else
                         {
-                            q = q.Where(c => c.CommentStatus == Convert.ToByte(CommentVisibleType.APPROVED));
+                            q = q.Where(c => c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToAll));
                         }
 
                         q=q.OrderByDescending(c => c.CommentSubmitTime);
@@ -172,11 +172,11 @@ namespace TelsaTra.Services.Implementation
                     }
                     else if (exp is DbException)
                     {
-                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.SqlFault));
+                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.SqlException));
                     }
                     else
                     {
-                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.UnknownFault));
+                        throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.UnknowException));
                     }
                 }
         }
@@ -196,7 +196,7 @@ namespace TelsaTra.Services.Implementation
             {
                 if (userID <= 0)
                 {
-                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("无效的用户ID", CommentGeneralFaultType.ArgumentFault));
+                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("无效的用户ID", CommentGeneralFaultType.InvalidArgument));
                 }
 
             #endregion
@@ -204,7 +204,7 @@ namespace TelsaTra.Services.Implementation
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
                     return context.Comments
-                        .Where(c => c.Post.PostUserID == userID && c.CommentStatus == Convert.ToByte(CommentVisibleType.APPROVED))
+                        .Where(c => c.Post.PostUserID == userID && c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToAll))
                         .OrderByDescending(c => c.CommentSubmitTime)
                         .Select(c => new CommentEntity
                         {
@@ -229,11 +229,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (exp is DbException)
                 {
-                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.SqlFault));
+                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.UnknownFault));
+                    throw new FaultException<CommentGeneralFault>(new CommentGeneralFault(exp.Message, CommentGeneralFaultType.UnknowException));
                 }
             }
         }
@@ -251,38 +251,38 @@ namespace TelsaTra.Services.Implementation
             {
                 if (ce == null)
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的CommentEntity", ModiyCommentFaultType.ArgumentFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的CommentEntity", ModiyCommentFaultType.InvalidArgument));
                 }
 
                 if (ce.CommentUserIP == null)
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的用户IP地址", ModiyCommentFaultType.ArgumentFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的用户IP地址", ModiyCommentFaultType.InvalidArgument));
                 }
 
                 if (string.IsNullOrEmpty(ce.CommentContent))
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的评论内容", ModiyCommentFaultType.ArgumentFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("无效的评论内容", ModiyCommentFaultType.InvalidArgument));
                 }
 
                 if (ce.CommentUserID <= 0)
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("只有贴主才能删除评论", ModiyCommentFaultType.NoAccessFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("只有贴主才能删除评论", ModiyCommentFaultType.HaveNoRight));
                 }
 
             #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    Comment comment = context.Comments.SingleOrDefault(c => c.CommentID == ce.CommentID && (c.CommentStatus == Convert.ToByte(CommentVisibleType.APPROVED) || c.CommentStatus == Convert.ToByte(CommentVisibleType.Public)));
+                    Comment comment = context.Comments.SingleOrDefault(c => c.CommentID == ce.CommentID && (c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToAll) || c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToPoster)));
                     if (comment == null)
                     {
-                        throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("评论不存在或已删除", ModiyCommentFaultType.InvalidCommentID));
+                        throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("评论不存在或已删除", ModiyCommentFaultType.CommentNotExist));
                     }
 
                     //检查权限
                     if (comment.CommentUserID != ce.CommentUserID)
                     {
-                        throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("只有贴主才能删除评论", ModiyCommentFaultType.NoAccessFault));
+                        throw new FaultException<ModiyCommentFault>(new ModiyCommentFault("只有贴主才能删除评论", ModiyCommentFaultType.HaveNoRight));
                     }
 
                     comment.CommentIP = ce.CommentUserIP.ToString();
@@ -299,11 +299,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (exp is DbException)
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault(exp.Message, ModiyCommentFaultType.SqlFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault(exp.Message, ModiyCommentFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault(exp.Message, ModiyCommentFaultType.UnknownFault));
+                    throw new FaultException<ModiyCommentFault>(new ModiyCommentFault(exp.Message, ModiyCommentFaultType.UnknowException));
                 }
             }
         }
@@ -321,31 +321,31 @@ namespace TelsaTra.Services.Implementation
             {
                 if (commentID <= 0)
                 {
-                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("无效的评论ID", DeleteCommentFaultType.NoAccessFault));
+                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("无效的评论ID", DeleteCommentFaultType.HaveNoRight));
                 }
 
                 if (userID <= 0)
                 {
-                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("只能删除自己发表的评论", DeleteCommentFaultType.NoAccessFault));
+                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("只能删除自己发表的评论", DeleteCommentFaultType.HaveNoRight));
                 }
 
             #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    Comment comment = context.Comments.SingleOrDefault(c => c.CommentID == commentID && (c.CommentStatus == Convert.ToByte(CommentVisibleType.APPROVED) || c.CommentStatus == Convert.ToByte(CommentVisibleType.Public)));
+                    Comment comment = context.Comments.SingleOrDefault(c => c.CommentID == commentID && (c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToAll) || c.CommentStatus == Convert.ToByte(CommentVisibleType.VisibleToPoster)));
                     if (comment == null)
                     {
-                        throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("评论不存在或已删除", DeleteCommentFaultType.InvalidCommentID));
+                        throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("评论不存在或已删除", DeleteCommentFaultType.CommentNotExist));
                     }
 
                     //检查权限
                     if (comment.CommentUserID != userID)
                     {
-                        throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("只能删除自己发表的评论", DeleteCommentFaultType.NoAccessFault));
+                        throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("只能删除自己发表的评论", DeleteCommentFaultType.HaveNoRight));
                     }
 
-                    comment.CommentStatus = Convert.ToByte(CommentVisibleType.DELETED);
+                    comment.CommentStatus = 0;
                     context.SubmitChanges();
                 }
             }
@@ -357,11 +357,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (exp is DbException)
                 {
-                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault(exp.Message, DeleteCommentFaultType.SqlFault));
+                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault(exp.Message, DeleteCommentFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault(exp.Message, DeleteCommentFaultType.UnknownFault));
+                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault(exp.Message, DeleteCommentFaultType.UnknowException));
                 }
             }
         }

@@ -18,32 +18,32 @@ namespace TelsaTra.Services.Implementation
             {
                 if (postCategory == null)
                 {
-                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的PostCategoryEntity", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的PostCategoryEntity", CreatePostCategoryFaultType.InvalidArgument));
                 }
                 if (string.IsNullOrEmpty(postCategory.PostCategoryName))
                 {
-                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的分类名", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的分类名", CreatePostCategoryFaultType.InvalidArgument));
                 }
 
-                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.Personal)
+                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.PersonalCategory)
                 {
-                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的用户ID", CreatePostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("无效的用户ID", CreatePostCategoryFaultType.InvalidArgument));
                 }
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    if (postCategory.PostCategoryType == PostCategoryType.Blog)
+                    if (postCategory.PostCategoryType == PostCategoryType.BlogCategory)
                     {
-                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Blog && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryStatus == 1).Count() > 0)
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryStatus == 1).Count() > 0)
                         {
-                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该网站文章分类已存在", CreatePostCategoryFaultType.PostCategoryExists));
+                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该网站文章分类已存在", CreatePostCategoryFaultType.DuplicatePostCategory));
                         }
                     }
-                    else if (postCategory.PostCategoryType == PostCategoryType.Personal)
+                    else if (postCategory.PostCategoryType == PostCategoryType.PersonalCategory)
                     {
-                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Personal && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryUserID == postCategory.PostCategoryUserID && pc.PostCategoryStatus == 1).Count() > 0)
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryUserID == postCategory.PostCategoryUserID && pc.PostCategoryStatus == 1).Count() > 0)
                         {
-                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该个人文章分类已存在", CreatePostCategoryFaultType.PostCategoryExists));
+                            throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该个人文章分类已存在", CreatePostCategoryFaultType.DuplicatePostCategory));
                         }
 
                         if (context.Users.Where(user => user.UserID == postCategory.PostCategoryUserID && user.UserStatus == 1).Count() <= 0)
@@ -64,11 +64,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (ex is DbException)
                 {
-                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.Database));
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.Unknown));
+                    throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault(ex.Message, CreatePostCategoryFaultType.UnknowException));
                 }
             }
         }
@@ -79,19 +79,19 @@ namespace TelsaTra.Services.Implementation
             {
                 if (postCategory == null)
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的PostCategoryEntity", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的PostCategoryEntity", ModifyPostCategoryFaultType.InvalidArgument));
                 }
                 if (string.IsNullOrEmpty(postCategory.PostCategoryName))
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类名", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类名", ModifyPostCategoryFaultType.InvalidArgument));
                 }
                 if (postCategory.PostCategoryID <= 0)
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类ID", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的分类ID", ModifyPostCategoryFaultType.InvalidArgument));
                 }
-                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.Personal)
+                if (postCategory.PostCategoryUserID <= 0 && postCategory.PostCategoryType == PostCategoryType.PersonalCategory)
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的用户ID", ModifyPostCategoryFaultType.InvalidPostCategoryEntity));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("无效的用户ID", ModifyPostCategoryFaultType.InvalidArgument));
                 }
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -99,7 +99,7 @@ namespace TelsaTra.Services.Implementation
                     var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategory.PostCategoryID && cat.PostCategoryStatus == 1).SingleOrDefault();
                     if (targetPostCategory == null)
                     {
-                        throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("分类不存在", ModifyPostCategoryFaultType.PostCategoryNotExist));
+                        throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("分类不存在", ModifyPostCategoryFaultType.CategoryNotExist));
                     }
 
                     targetPostCategory.PostCategoryName = postCategory.PostCategoryName;
@@ -116,11 +116,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (ex is DbException)
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.Database));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.Unknown));
+                    throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault(ex.Message, ModifyPostCategoryFaultType.UnknowException));
                 }
             }
         }
@@ -131,14 +131,14 @@ namespace TelsaTra.Services.Implementation
             {
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    return context.PostCategories.Where(pc => pc.PostCategoryUserID == userID && pc.PostCategoryType == (byte)PostCategoryType.Personal && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    return context.PostCategories.Where(pc => pc.PostCategoryUserID == userID && pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
                     {
                         PostCategoryID = pc.PostCategoryID,
                         PostCategoryName = pc.PostCategoryName,
                         PostCategoryDescription = pc.PostCategoryDescription,
                         PostCategoryUserID = pc.PostCategoryUserID,
                         PostCategoryPostCount = pc.PostCategoryPostCount,
-                        PostCategoryType = PostCategoryType.Personal
+                        PostCategoryType = PostCategoryType.PersonalCategory
                     }).ToArray();
                 }
             }
@@ -150,11 +150,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (ex is DbException)
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.UnknowException));
                 }
             }
         }
@@ -165,14 +165,14 @@ namespace TelsaTra.Services.Implementation
             {
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    return context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.Blog && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    return context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
                     {
                         PostCategoryID = pc.PostCategoryID,
                         PostCategoryName = pc.PostCategoryName,
                         PostCategoryDescription = pc.PostCategoryDescription,
                         PostCategoryUserID = pc.PostCategoryUserID,
                         PostCategoryPostCount = pc.PostCategoryPostCount,
-                        PostCategoryType = PostCategoryType.Blog
+                        PostCategoryType = PostCategoryType.BlogCategory
                     }).ToArray();
                 }
             }
@@ -184,11 +184,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (ex is DbException)
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.UnknowException));
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace TelsaTra.Services.Implementation
             {
                 if (postCategoryID <= 0)
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("无效的文章分类ID", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("无效的文章分类ID", PostCategoryGeneralFaultType.InvalidArgument));
                 }
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -214,12 +214,12 @@ namespace TelsaTra.Services.Implementation
                         }
                         else
                         {
-                            throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                            throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidArgument));
                         }
                     }
                     else
                     {
-                        throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidPostCategoryID));
+                        throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault("该文章分类不存在", PostCategoryGeneralFaultType.InvalidArgument));
                     }
                 }
             }
@@ -231,11 +231,11 @@ namespace TelsaTra.Services.Implementation
                 }
                 else if (ex is DbException)
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Database));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.SqlException));
                 }
                 else
                 {
-                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.Unknown));
+                    throw new FaultException<PostCategoryGeneralFault>(new PostCategoryGeneralFault(ex.Message, PostCategoryGeneralFaultType.UnknowException));
                 }
             }
         }

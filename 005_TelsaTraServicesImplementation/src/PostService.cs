@@ -26,42 +26,42 @@ namespace TelsaTra.Services.Implementation
 			try
 			{
 				if (post == null)
-					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的PostEntity", CreatePostFaultType.无效输入));
+					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的PostEntity", CreatePostFaultType.InvalidArgument));
 
 				if (post.PostBlogCategoryID <= 0)
-					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的网站文章分类ID", CreatePostFaultType.无效输入));
+					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的网站文章分类ID", CreatePostFaultType.InvalidArgument));
 
 				if (post.PostPersonalCategoryID <= 0)
-					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的个人文章分类ID", CreatePostFaultType.无效输入));
+					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的个人文章分类ID", CreatePostFaultType.InvalidArgument));
 
 				if (string.IsNullOrEmpty(post.PostTitle))
-					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的文章标题", CreatePostFaultType.无效输入));
+					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的文章标题", CreatePostFaultType.InvalidArgument));
 
 				if (string.IsNullOrEmpty(post.PostContent))
-					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的文章内容", CreatePostFaultType.无效输入));
+					throw new FaultException<CreatePostFault>(new CreatePostFault("无效的文章内容", CreatePostFaultType.InvalidArgument));
 
 				using (TelsaTraContext context = new TelsaTraContext())
 				{
-					PostCategory pc = context.PostCategories.SingleOrDefault(p => p.PostCategoryType == (byte)PostCategoryType.个人分类 &&
+					PostCategory pc = context.PostCategories.SingleOrDefault(p => p.PostCategoryType == (byte)PostCategoryType.PersonalCategory &&
 																p.PostCategoryID == post.PostPersonalCategoryID &&
 																p.PostCategoryUserID == post.PostUserID &&
 																p.PostCategoryStatus == (byte)PostCategoryStatus.正常);
 					if (pc == null)
-						throw new FaultException<CreatePostFault>(new CreatePostFault("该个人文章分类不存在", CreatePostFaultType.个人文章分类不存在));
+						throw new FaultException<CreatePostFault>(new CreatePostFault("该个人文章分类不存在", CreatePostFaultType.PersonalCategoryNotExist));
 
 					++pc.PostCategoryPostCount;
 
-					PostCategory postBlogC = context.PostCategories.SingleOrDefault(p => p.PostCategoryType == (byte)PostCategoryType.网站分类 &&
+					PostCategory postBlogC = context.PostCategories.SingleOrDefault(p => p.PostCategoryType == (byte)PostCategoryType.BlogCategory &&
 																	p.PostCategoryID == post.PostBlogCategoryID &&
 																	p.PostCategoryStatus == (byte)PostCategoryStatus.正常);
 					if (postBlogC == null)
-						throw new FaultException<CreatePostFault>(new CreatePostFault("该网站文章分类不存在", CreatePostFaultType.网站文章分类不存在));
+						throw new FaultException<CreatePostFault>(new CreatePostFault("该网站文章分类不存在", CreatePostFaultType.BlogCategoryNotExist));
 
 					++postBlogC.PostCategoryPostCount;
 
 					User user = context.Users.SingleOrDefault(u => u.UserID == post.PostUserID && u.UserStatus == (byte)UserStatus.正常);
 					if (user == null)
-						throw new FaultException<CreatePostFault>(new CreatePostFault("该用户不存在", CreatePostFaultType.用户不存在));
+						throw new FaultException<CreatePostFault>(new CreatePostFault("该用户不存在", CreatePostFaultType.UserNotExist));
 
 					user.Blogs.SingleOrDefault(b => b.BlogUserID == user.UserID).BlogPostCount += 1;
 					user.Blogs.SingleOrDefault(b => b.BlogUserID == user.UserID).BlogLastCreatePostTime = DateTime.Now;
@@ -88,9 +88,9 @@ namespace TelsaTra.Services.Implementation
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<CreatePostFault>(new CreatePostFault(e.Message, CreatePostFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<CreatePostFault>(new CreatePostFault(e.Message, CreatePostFaultType.SqlException));
 
-				throw new FaultException<CreatePostFault>(new CreatePostFault(e.Message, CreatePostFaultType.其它错误));
+				throw new FaultException<CreatePostFault>(new CreatePostFault(e.Message, CreatePostFaultType.UnknowException));
 			}
 		}
 
@@ -103,42 +103,42 @@ namespace TelsaTra.Services.Implementation
 			try
 			{
 				if (post == null)
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的PostEntity", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的PostEntity", ModifyPostFaultType.InvalidArgument));
 
 				if (post.PostBlogCategoryID <= 0)
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的网站文章分类ID", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的网站文章分类ID", ModifyPostFaultType.InvalidArgument));
 
 				if (post.PostPersonalCategoryID <= 0)
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的个人文章分类ID", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的个人文章分类ID", ModifyPostFaultType.InvalidArgument));
 
 				if (post.PostID <= 0)
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章ID", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章ID", ModifyPostFaultType.InvalidArgument));
 
 				if (string.IsNullOrEmpty(post.PostTitle))
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章标题", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章标题", ModifyPostFaultType.InvalidArgument));
 
 				if (string.IsNullOrEmpty(post.PostContent))
-					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章内容", ModifyPostFaultType.无效输入));
+					throw new FaultException<ModifyPostFault>(new ModifyPostFault("无效的文章内容", ModifyPostFaultType.InvalidArgument));
 
 				using (TelsaTraContext context = new TelsaTraContext())
 				{
-					if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.个人分类 &&
+					if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory &&
 															pc.PostCategoryID == post.PostPersonalCategoryID &&
 															pc.PostCategoryUserID == post.PostUserID &&
 															pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Count() <= 0)
-						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该个人文章分类不存在", ModifyPostFaultType.个人文章分类不存在));
+						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该个人文章分类不存在", ModifyPostFaultType.PersonalCategoryNotExist));
 
-					if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.网站分类 &&
+					if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory &&
 															pc.PostCategoryID == post.PostBlogCategoryID &&
 															pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Count() <= 0)
-						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该网站文章分类不存在", ModifyPostFaultType.网站文章分类不存在));
+						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该网站文章分类不存在", ModifyPostFaultType.BlogCategoryNotExist));
 
 					if (context.Users.Where(user => user.UserID == post.PostUserID && user.UserStatus == (byte)UserStatus.正常).Count() <= 0)
-						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该用户不存在", ModifyPostFaultType.用户不存在));
+						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该用户不存在", ModifyPostFaultType.UserNotExist));
 					
 					DataAccess.LinqToSql.Post po = context.Posts.SingleOrDefault(p => p.PostID == post.PostID && (p.PostStatus == (byte)PostStatus.显示 || p.PostStatus == (byte)PostStatus.草稿));
 					if (po == null)
-						throw new FaultException<ModifyPostFault>(new ModifyPostFault("帖子不存在", ModifyPostFaultType.帖子不存在));
+						throw new FaultException<ModifyPostFault>(new ModifyPostFault("帖子不存在", ModifyPostFaultType.PostNotExist));
 
 					po.PostTitle = post.PostTitle;
 					po.PostContent = post.PostContent;
@@ -156,9 +156,9 @@ namespace TelsaTra.Services.Implementation
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<ModifyPostFault>(new ModifyPostFault(e.Message, ModifyPostFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<ModifyPostFault>(new ModifyPostFault(e.Message, ModifyPostFaultType.SqlException));
 
-				throw new FaultException<ModifyPostFault>(new ModifyPostFault(e.Message, ModifyPostFaultType.其它错误));
+				throw new FaultException<ModifyPostFault>(new ModifyPostFault(e.Message, ModifyPostFaultType.UnknowException));
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace TelsaTra.Services.Implementation
 			try
 			{
 				if (postID <= 0)
-					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的文章ID", PostGeneralFaultType.服务错误));
+					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的文章ID", PostGeneralFaultType.InvalidArgument));
 
 				using (TelsaTraContext context = new TelsaTraContext())
 				{
@@ -182,16 +182,16 @@ namespace TelsaTra.Services.Implementation
 						context.SubmitChanges();
 					}
 					else
-						throw new FaultException<PostGeneralFault>(new PostGeneralFault("该文章不存在", PostGeneralFaultType.服务错误));
+						throw new FaultException<PostGeneralFault>(new PostGeneralFault("该文章不存在", PostGeneralFaultType.InvalidArgument));
 				}
 			}
 			catch (Exception e)
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.SqlException));
 
-				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.其它错误));
+				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.UnknowException));
 			}
 		}
 
@@ -243,9 +243,9 @@ namespace TelsaTra.Services.Implementation
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.SqlException));
 
-				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.其它错误));
+				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.UnknowException));
 			}
 		}
 
@@ -263,10 +263,10 @@ namespace TelsaTra.Services.Implementation
 			try
 			{
 				if (pageSize < 0)
-					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的pageSize", PostGeneralFaultType.服务错误));
+					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的pageSize", PostGeneralFaultType.InvalidArgument));
 
 				if (pageIndex < 0)
-					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的pageIndex", PostGeneralFaultType.服务错误));
+					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的pageIndex", PostGeneralFaultType.InvalidArgument));
 
 				using (TelsaTraContext context = new TelsaTraContext())
 				{
@@ -300,9 +300,9 @@ namespace TelsaTra.Services.Implementation
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.SqlException));
 
-				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.其它错误));
+				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.UnknowException));
 			}
 		}
 
@@ -318,7 +318,7 @@ namespace TelsaTra.Services.Implementation
 			try
 			{
 				if (postID <= 0)
-					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的文章ID", PostGeneralFaultType.服务错误));
+					throw new FaultException<PostGeneralFault>(new PostGeneralFault("无效的文章ID", PostGeneralFaultType.InvalidArgument));
 
 				using (TelsaTraContext context = new TelsaTraContext())
 				{
@@ -353,16 +353,16 @@ namespace TelsaTra.Services.Implementation
 						};
 					}
 					else
-						throw new FaultException<PostGeneralFault>(new PostGeneralFault("该文章不存在", PostGeneralFaultType.服务错误));
+						throw new FaultException<PostGeneralFault>(new PostGeneralFault("该文章不存在", PostGeneralFaultType.InvalidArgument));
 				}
 			}
 			catch (Exception e)
 			{
 				if (e is FaultException) throw;
 
-				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.数据库错误));
+				if (e is DbException) throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.SqlException));
 
-				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.其它错误));
+				throw new FaultException<PostGeneralFault>(new PostGeneralFault(e.Message, PostGeneralFaultType.UnknowException));
 			}
 		}
 		#endregion

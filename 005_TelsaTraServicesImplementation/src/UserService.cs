@@ -37,20 +37,20 @@ namespace TelsaTra.Services.Implementation
             try
             {
                 if (user == null)
-                    throw new FaultException<RegisterFault>(new RegisterFault("无效的UserEntity", RegisterFaultType.InvalidUser));
+                    throw new FaultException<RegisterFault>(new RegisterFault("无效的UserEntity", RegisterFaultType.InvalidArgument));
                 if (String.IsNullOrEmpty(user.UserName))
-                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户名", RegisterFaultType.InvalidUser));
+                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户名", RegisterFaultType.InvalidArgument));
                 if (String.IsNullOrEmpty(user.UserNickName))
-                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户昵称", RegisterFaultType.InvalidUser));
+                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户昵称", RegisterFaultType.InvalidArgument));
                 if (String.IsNullOrEmpty(user.UserPassword))
-                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户密码", RegisterFaultType.InvalidUser));
+                    throw new FaultException<RegisterFault>(new RegisterFault("无效的用户密码", RegisterFaultType.InvalidArgument));
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
                     if (context.Users.Where(u => u.UserName == user.UserName && u.UserStatus == (byte)UserStatus.Normal).Count() > 0)
-                        throw new FaultException<RegisterFault>(new RegisterFault("该用户名已存在", RegisterFaultType.RegisterFailedDueToExistingUser));
+                        throw new FaultException<RegisterFault>(new RegisterFault("该用户名已存在", RegisterFaultType.DuplicateUserName));
                     if (context.Users.Where(u => u.UserNickName == user.UserNickName && u.UserStatus == (byte)UserStatus.Normal).Count() > 0)
-                        throw new FaultException<RegisterFault>(new RegisterFault("该用户昵称已存在", RegisterFaultType.RegisterFailedDueToExistingNickName));
+                        throw new FaultException<RegisterFault>(new RegisterFault("该用户昵称已存在", RegisterFaultType.DuplicateUserNickName));
 
                     using (DbConnection tempConnection = context.Connection)
                     {
@@ -99,8 +99,8 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is DbException)
-                    throw new FaultException<RegisterFault>(new RegisterFault(ex.Message, RegisterFaultType.RegisterFailedDueToException));
-                throw new FaultException<RegisterFault>(new RegisterFault(ex.Message, RegisterFaultType.RegisterFailedDueToProgramException));
+                    throw new FaultException<RegisterFault>(new RegisterFault(ex.Message, RegisterFaultType.SqlException));
+                throw new FaultException<RegisterFault>(new RegisterFault(ex.Message, RegisterFaultType.UnknowException));
             }
         }
 
@@ -122,9 +122,9 @@ namespace TelsaTra.Services.Implementation
             try
             {
                 if (user == null)
-                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("无效的UserEntity", ModifyUserInfoFaultType.InvalidUserInfo));
+                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("无效的UserEntity", ModifyUserInfoFaultType.InvalidArgument));
                 if (user.UserID <= 0)
-                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("无效的用户ID", ModifyUserInfoFaultType.InvalidUserInfo));
+                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("无效的用户ID", ModifyUserInfoFaultType.InvalidArgument));
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
@@ -138,7 +138,7 @@ namespace TelsaTra.Services.Implementation
                         if (originalUser.UserPassword == System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(oldPassword, "md5"))
                             originalUser.UserPassword = System.Web.Security.FormsAuthentication.HashPasswordForStoringInConfigFile(user.UserPassword, "md5");
                         else
-                            throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("旧密码不正确", ModifyUserInfoFaultType.OldPwdIsNotCorrect));
+                            throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault("旧密码不正确", ModifyUserInfoFaultType.PasswordNotMatch));
                     }
                     context.SubmitChanges();
                 }
@@ -148,8 +148,8 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is DbException)
-                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault(ex.Message, ModifyUserInfoFaultType.ModifiedFailedDueToException));
-                throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault(ex.Message, ModifyUserInfoFaultType.ModifiedFailedDueToProgramException));
+                    throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault(ex.Message, ModifyUserInfoFaultType.SqlException));
+                throw new FaultException<ModifyUserInfoFault>(new ModifyUserInfoFault(ex.Message, ModifyUserInfoFaultType.UnknowException));
             }
         }
 
@@ -168,7 +168,7 @@ namespace TelsaTra.Services.Implementation
             try
             {
                 if (String.IsNullOrEmpty(userName))
-                    throw new FaultException<UserGeneralFault>(new UserGeneralFault("无效的用户名", UserGeneralFaultType.InvalidUserInfo));
+                    throw new FaultException<UserGeneralFault>(new UserGeneralFault("无效的用户名", UserGeneralFaultType.InvalidArgument));
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
@@ -189,7 +189,7 @@ namespace TelsaTra.Services.Implementation
                         return user;
                     }
                     else
-                        throw new FaultException<UserGeneralFault>(new UserGeneralFault("无效的用户名", UserGeneralFaultType.InvalidUserInfo));
+                        throw new FaultException<UserGeneralFault>(new UserGeneralFault("无效的用户名", UserGeneralFaultType.InvalidArgument));
                 }
             }
             catch (System.Exception ex)
@@ -197,8 +197,8 @@ namespace TelsaTra.Services.Implementation
                 if (ex is FaultException)
                     throw;
                 if (ex is DbException)
-                    throw new FaultException<UserGeneralFault>(new UserGeneralFault(ex.Message, UserGeneralFaultType.GetFailedDueToException));
-                throw new FaultException<UserGeneralFault>(new UserGeneralFault(ex.Message, UserGeneralFaultType.GetFailedDueToProgramException));
+                    throw new FaultException<UserGeneralFault>(new UserGeneralFault(ex.Message, UserGeneralFaultType.SqlException));
+                throw new FaultException<UserGeneralFault>(new UserGeneralFault(ex.Message, UserGeneralFaultType.UnknowException));
             }
         }
 

@@ -305,4 +305,43 @@ namespace TelsaTra.Presentation.Web.ServiceClient.BlogService {
             base.Channel.ReadBlog(blogID);
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="BlogGeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+    public enum BlogGeneralFaultType {
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidArgument,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SqlException,
+        
+        /// <remarks/>
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknowException,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BlogService.IBlogService")]
+    public interface IBlogService {
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/ModifyBlogInfo", ReplyAction="http://tempuri.org/IBlogService/ModifyBlogInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BlogGeneralFault), Action="http://tempuri.org/IBlogService/ModifyBlogInfoBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+        void ModifyBlogInfo(BlogEntity be);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/GetBlogInfo", ReplyAction="http://tempuri.org/IBlogService/GetBlogInfoResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BlogGeneralFault), Action="http://tempuri.org/IBlogService/GetBlogInfoBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+        BlogEntity GetBlogInfo(string userName);
+        
+        /// <remarks/>
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/ReadBlog", ReplyAction="http://tempuri.org/IBlogService/ReadBlogResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(BlogGeneralFault), Action="http://tempuri.org/IBlogService/ReadBlogBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+        void ReadBlog(int blogID);
+    }
 }

@@ -247,4 +247,71 @@ namespace TelsaTra.Presentation.Web.ServiceClient.PostCategoryService {
             }
         }
     }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreatePostCategoryFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+    [System.SerializableAttribute()]
+    public class CreatePostCategoryFault : FaultBase {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private CreatePostCategoryFaultType FaultTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CreatePostCategoryFaultType FaultType {
+            get {
+                return this.FaultTypeField;
+            }
+            set {
+                if ((this.FaultTypeField.Equals(value) != true)) {
+                    this.FaultTypeField = value;
+                    this.RaisePropertyChanged("FaultType");
+                }
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    public class PostCategoryServiceClient : System.ServiceModel.ClientBase<IPostCategoryService>, IPostCategoryService {
+        
+        public PostCategoryServiceClient() {
+        }
+        
+        public PostCategoryServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public PostCategoryServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public PostCategoryServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public PostCategoryServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public void CreatePostCategory(PostCategoryEntity postCategory) {
+            base.Channel.CreatePostCategory(postCategory);
+        }
+        
+        public void ModifyPostCategory(PostCategoryEntity postCategory) {
+            base.Channel.ModifyPostCategory(postCategory);
+        }
+        
+        public System.Collections.Generic.List<PostCategoryEntity> GetPersonalPostCategoryList(int userID) {
+            return base.Channel.GetPersonalPostCategoryList(userID);
+        }
+        
+        public System.Collections.Generic.List<PostCategoryEntity> GetBlogPostCategoryList() {
+            return base.Channel.GetBlogPostCategoryList();
+        }
+        
+        public void DeletePostCategory(int postCategoryID, PostCategoryType pct) {
+            base.Channel.DeletePostCategory(postCategoryID, pct);
+        }
+    }
 }
