@@ -226,7 +226,7 @@ namespace TelsaTra.Services.Tests.BlogService {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
         "Contracts")]
     [System.SerializableAttribute()]
     public partial class GeneralFault : TelsaTra.Services.Tests.BlogService.FaultBase {
@@ -249,7 +249,7 @@ namespace TelsaTra.Services.Tests.BlogService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="BlogGeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
         "Contracts")]
     public enum GeneralFaultType : int {
         
@@ -268,17 +268,17 @@ namespace TelsaTra.Services.Tests.BlogService {
     public interface IBlogService {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/ModifyBlogInfo", ReplyAction="http://tempuri.org/IBlogService/ModifyBlogInfoResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/ModifyBlogInfoGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/ModifyBlogInfoBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
             "Contracts")]
         void ModifyBlogInfo(TelsaTra.Services.Tests.BlogService.BlogEntity be);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/GetBlogInfo", ReplyAction="http://tempuri.org/IBlogService/GetBlogInfoResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/GetBlogInfoGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/GetBlogInfoBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
             "Contracts")]
         TelsaTra.Services.Tests.BlogService.BlogEntity GetBlogInfo(string userName);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IBlogService/ReadBlog", ReplyAction="http://tempuri.org/IBlogService/ReadBlogResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/ReadBlogGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.BlogService.GeneralFault), Action="http://tempuri.org/IBlogService/ReadBlogBlogGeneralFaultFault", Name="BlogGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fault" +
             "Contracts")]
         void ReadBlog(int blogID);
     }

@@ -37,7 +37,7 @@ namespace TelsaTra.Services.Tests.CommentService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="CommentGeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
         "ultContracts")]
     public enum GeneralFaultType : int {
         
@@ -60,8 +60,8 @@ namespace TelsaTra.Services.Tests.CommentService {
             "ultContracts")]
         void LeaveComment(TelsaTra.Services.Tests.CommentService.CommentEntity ce, TelsaTra.Services.Tests.CommentService.CommentVisibleType cvt);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ICommentService/GetCommentList", ReplyAction="http://tempuri.org/ICommentService/GetCommentListResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.CommentService.GeneralFault), Action="http://tempuri.org/ICommentService/GetCommentListGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        [System.ServiceModel.OperationContractAttribute(Name="GetPostCommentList", Action="http://tempuri.org/ICommentService/GetPostCommentList", ReplyAction="http://tempuri.org/ICommentService/GetPostCommentListResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.CommentService.GeneralFault), Action="http://tempuri.org/ICommentService/GetPostCommentListCommentGeneralFaultFault", Name="CommentGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
             "ultContracts")]
         TelsaTra.Services.Tests.CommentService.CommentEntity[] GetCommentList(int postID, int userID);
         

@@ -224,7 +224,7 @@ namespace TelsaTra.Services.Tests.PostCategoryService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostCategoryGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContracts")]
     public partial class GeneralFault : TelsaTra.Services.Tests.PostCategoryService.FaultBase {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]

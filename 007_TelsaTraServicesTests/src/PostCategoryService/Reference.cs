@@ -25,7 +25,7 @@ namespace TelsaTra.Services.Tests.PostCategoryService {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostCategoryGeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
         "ultContracts")]
     public enum GeneralFaultType : int {
         
@@ -56,20 +56,20 @@ namespace TelsaTra.Services.Tests.PostCategoryService {
         void ModifyPostCategory(TelsaTra.Services.Tests.PostCategoryService.PostCategoryEntity postCategory);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostCategoryService/GetPersonalPostCategoryList", ReplyAction="http://tempuri.org/IPostCategoryService/GetPersonalPostCategoryListResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/GetPersonalPostCategoryListGeneralFaultFault" +
-            "", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/GetPersonalPostCategoryListPostCategoryGeneralFaultFault" +
+            "", Name="PostCategoryGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
             "ultContracts")]
         TelsaTra.Services.Tests.PostCategoryService.PostCategoryEntity[] GetPersonalPostCategoryList(int userID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostCategoryService/GetBlogPostCategoryList", ReplyAction="http://tempuri.org/IPostCategoryService/GetBlogPostCategoryListResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/GetBlogPostCategoryListGeneralFaultFault" +
-            "", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/GetBlogPostCategoryListPostCategoryGeneralFaultFault" +
+            "", Name="PostCategoryGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
             "ultContracts")]
         TelsaTra.Services.Tests.PostCategoryService.PostCategoryEntity[] GetBlogPostCategoryList();
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostCategoryService/DeletePostCategory", ReplyAction="http://tempuri.org/IPostCategoryService/DeletePostCategoryResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/DeletePostCategoryGeneralFaultFault" +
-            "", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostCategoryService.GeneralFault), Action="http://tempuri.org/IPostCategoryService/DeletePostCategoryPostCategoryGeneralFaultFault" +
+            "", Name="PostCategoryGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
             "ultContracts")]
         void DeletePostCategory(int postCategoryID, TelsaTra.Services.Tests.PostCategoryService.PostCategoryType pct);
     }

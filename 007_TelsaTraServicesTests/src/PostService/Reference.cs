@@ -352,7 +352,7 @@ namespace TelsaTra.Services.Tests.PostService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.SerializableAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultCon" +
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultCon" +
         "tracts")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GeneralFault : TelsaTra.Services.Tests.PostService.FaultBase {
@@ -405,37 +405,104 @@ namespace TelsaTra.Services.Tests.PostService {
 namespace TelsaTra.Services.Tests.PostService {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CreatePostFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        "ultContracts")]
+    public enum CreatePostFaultType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidArgument = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PersonalCategoryNotExist = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BlogCategoryNotExist = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserNotExist = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SqlException = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknowException = 5,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PostGeneralFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
+        "ultContracts")]
+    public enum GeneralFaultType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidArgument = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SqlException = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknowException = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ModifyPostFaultType", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+        "s")]
+    public enum ModifyPostFaultType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InvalidArgument = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PersonalCategoryNotExist = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BlogCategoryNotExist = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserNotExist = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PostNotExist = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SqlException = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UnknowException = 6,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="PostService.IPostService")]
     public interface IPostService {
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/CreatePost", ReplyAction="http://TelsaTra.PostService/IPostService/CreatePostResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.CreatePostFault), Action="http://TelsaTra.PostService/IPostService/CreatePostCreatePostFaultFault", Name="CreatePostFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
-            "ultContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/CreatePost", ReplyAction="http://tempuri.org/IPostService/CreatePostResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.CreatePostFault), Action="http://tempuri.org/IPostService/CreatePostCreatePostFaultFault", Name="CreatePostFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         void CreatePost(TelsaTra.Services.Tests.PostService.PostEntity post);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/ModifyPost", ReplyAction="http://TelsaTra.PostService/IPostService/ModifyPostResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.ModifyPostFault), Action="http://TelsaTra.PostService/IPostService/ModifyPostModifyPostFaultFault", Name="ModifyPostFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fa" +
-            "ultContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/ModifyPost", ReplyAction="http://tempuri.org/IPostService/ModifyPostResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.ModifyPostFault), Action="http://tempuri.org/IPostService/ModifyPostModifyPostFaultFault", Name="ModifyPostFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         void ModifyPost(TelsaTra.Services.Tests.PostService.PostEntity post);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/DeletePost", ReplyAction="http://TelsaTra.PostService/IPostService/DeletePostResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://TelsaTra.PostService/IPostService/DeletePostGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fau" +
-            "ltContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/DeletePost", ReplyAction="http://tempuri.org/IPostService/DeletePostResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://tempuri.org/IPostService/DeletePostPostGeneralFaultFault", Name="PostGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         void DeletePost(int postID);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/UserGetPostList", ReplyAction="http://TelsaTra.PostService/IPostService/UserGetPostListResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://TelsaTra.PostService/IPostService/UserGetPostListGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fau" +
-            "ltContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/UserGetPostList", ReplyAction="http://tempuri.org/IPostService/UserGetPostListResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://tempuri.org/IPostService/UserGetPostListPostGeneralFaultFault", Name="PostGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         TelsaTra.Services.Tests.PostService.PostEntity[] UserGetPostList(int postUserID, int postPersonalCategoryID, int pageSize, int pageIndex);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/BlogGetPostList", ReplyAction="http://TelsaTra.PostService/IPostService/BlogGetPostListResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://TelsaTra.PostService/IPostService/BlogGetPostListGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fau" +
-            "ltContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/BlogGetPostList", ReplyAction="http://tempuri.org/IPostService/BlogGetPostListResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://tempuri.org/IPostService/BlogGetPostListPostGeneralFaultFault", Name="PostGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         TelsaTra.Services.Tests.PostService.PostEntity[] BlogGetPostList(int postBlogCategoryID, int pageSize, int pageIndex);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://TelsaTra.PostService/IPostService/ReadPost", ReplyAction="http://TelsaTra.PostService/IPostService/ReadPostResponse")]
-        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://TelsaTra.PostService/IPostService/ReadPostGeneralFaultFault", Name="GeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.Fau" +
-            "ltContracts")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IPostService/ReadPost", ReplyAction="http://tempuri.org/IPostService/ReadPostResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(TelsaTra.Services.Tests.PostService.GeneralFault), Action="http://tempuri.org/IPostService/ReadPostPostGeneralFaultFault", Name="PostGeneralFault", Namespace="http://schemas.datacontract.org/2004/07/TelsaTra.Services.Interfaces.FaultContract" +
+            "s")]
         TelsaTra.Services.Tests.PostService.PostEntity ReadPost(int postID, int userID);
     }
     

@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Builds everything, starts the service host the way the README does (making the database when there
+# is none), runs the tests (each loads 007's seed.sql into the database first), stops the host and
+# prints "N passed, N failed".
+cd "$(dirname "$0")" || exit 1
+dotnet build TelsaTra.slnx -v q -nologo || exit 1
+run=.run
+rm -rf "$run" && mkdir -p "$run"
+mkfifo "$run/host.in"
+./host.sh < "$run/host.in" > "$run/host.log" 2>&1 &
+host=$!
+exec 3> "$run/host.in"
+for i in $(seq 60); do
+  (echo > /dev/tcp/127.0.0.1/8731) 2>/dev/null && break
+  sleep 0.5
+done
+dotnet test 007_TelsaTraServicesTests --no-build 2>&1 | tee "$run/test.log"
+exec 3>&-
+wait $host
+summary=$(grep -E '(Passed|Failed)!' "$run/test.log" | tail -1)
+passed=$(echo "$summary" | grep -oE 'Passed: *[0-9]+' | grep -oE '[0-9]+')
+failed=$(echo "$summary" | grep -oE 'Failed: *[0-9]+' | grep -oE '[0-9]+')
+echo "${passed:-0} passed, ${failed:-1} failed"
+[ -n "$summary" ] && [ "${failed:-1}" -eq 0 ]
