@@ -70,5 +70,45 @@ namespace TelsaTra.Services.Tests
                 Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
             }
         }
+    
+
+        /// <summary>
+        ///ReadBlogTest 的测试: a click counts one point of the score.
+        ///</summary>
+        [TestMethod()]
+        public void ReadBlogTest()
+        {
+            BlogServiceClient client = new BlogServiceClient();
+            client.ReadBlog(4);
+            BlogEntity be = client.GetBlogInfo("sampleblogger");
+            Assert.AreEqual(1, be.BlogClickCount);
+            Assert.AreEqual(101, be.BlogScore);
+        }
+
+        /// <summary>
+        ///A post counts 100 and a comment 10; blogs rank by score.
+        ///</summary>
+        [TestMethod()]
+        public void ScoreAndRankAfterPostTest()
+        {
+            BlogServiceClient client = new BlogServiceClient();
+            Assert.AreEqual(2, client.GetBlogInfo("reader").BlogRank);
+            new TelsaTra.Services.Tests.PostService.PostServiceClient().CreatePost(new TelsaTra.Services.Tests.PostService.PostEntity
+                { PostUserID = 4, PostTitle = "t", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 9 });
+            BlogEntity be = client.GetBlogInfo("sampleblogger");
+            Assert.AreEqual(200, be.BlogScore);
+            Assert.AreEqual(1, be.BlogRank);
+            Assert.AreEqual(2, client.GetBlogInfo("reader").BlogRank);
+        }
+
+        /// <summary>
+        ///An unknown blog is refused as an invalid argument.
+        ///</summary>
+        [TestMethod()]
+        public void GetUnknownBlogInfoTest()
+        {
+            FaultException<GeneralFault> ex = Assert.ThrowsExactly<FaultException<GeneralFault>>(() => new BlogServiceClient().GetBlogInfo("nobody"));
+            Assert.AreEqual(GeneralFaultType.InvalidArgument, ex.Detail.FaultType);
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using WebCommentService = TelsaTra.Presentation.Web.ServiceClient.CommentService;
 using TelsaTra.Services.Tests.CommentService;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System.ServiceModel;
@@ -117,6 +119,72 @@ namespace TelsaTra.Services.Tests
             {
                 Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
             }
+        }
+    
+
+        /// <summary>
+        ///GetLatestCommentListTest 的测试: the comments all may see, newest first, named by user.
+        ///</summary>
+        [TestMethod()]
+        public void GetLatestCommentListTest()
+        {
+            List<WebCommentService.CommentEntity> comments = new WebCommentService.CommentServiceClient().GetLatestCommentList(4, 10);
+            Assert.AreEqual(2, comments.Count);
+            Assert.AreEqual("guestuser", comments[0].CommentUserName);
+            Assert.AreEqual("sampleblogger", comments[1].CommentUserName);
+            Assert.AreEqual("First post", comments[1].CommentPostTitle);
+        }
+
+        /// <summary>
+        ///A comment counts up its post and its blog.
+        ///</summary>
+        [TestMethod()]
+        public void LeaveCommentCountsUpTest()
+        {
+            new CommentServiceClient().LeaveComment(new CommentEntity { CommentContent = "c", CommentUserName = "guest", CommentUserIP = IPAddress.Parse("10.0.0.1"), CommentPostID = 27 }, CommentVisibleType.VisibleToAll);
+            Assert.AreEqual(4, new TelsaTra.Services.Tests.PostService.PostServiceClient().ReadPost(27, 0).PostCommentCount);
+            Assert.AreEqual(1, new TelsaTra.Services.Tests.BlogService.BlogServiceClient().GetBlogInfo("sampleblogger").BlogCommentCount);
+            Assert.AreEqual(3, new CommentServiceClient().GetCommentList(27, 1).Length);
+        }
+
+        /// <summary>
+        ///Only the author changes or deletes a comment.
+        ///</summary>
+        [TestMethod()]
+        public void CommentOfSomeoneElseTest()
+        {
+            CommentServiceClient client = new CommentServiceClient();
+            FaultException<ModiyCommentFault> modify = Assert.ThrowsExactly<FaultException<ModiyCommentFault>>(() =>
+                client.ModifyComment(new CommentEntity { CommentContent = "m", CommentUserIP = IPAddress.Parse("10.0.0.1"), CommentID = 1, CommentUserID = 1 }));
+            Assert.AreEqual(ModiyCommentFaultType.HaveNoRight, modify.Detail.FaultType);
+            FaultException<DeleteCommentFault> delete = Assert.ThrowsExactly<FaultException<DeleteCommentFault>>(() => client.DeleteComment(1, 1));
+            Assert.AreEqual(DeleteCommentFaultType.HaveNoRight, delete.Detail.FaultType);
+            client.DeleteComment(1, 4);
+            delete = Assert.ThrowsExactly<FaultException<DeleteCommentFault>>(() => client.DeleteComment(1, 4));
+            Assert.AreEqual(DeleteCommentFaultType.CommentNotExist, delete.Detail.FaultType);
+        }
+
+        /// <summary>
+        ///A draft is commented on by nobody and its comments are listed to its owner alone; a deleted
+        ///post takes no comment.
+        ///</summary>
+        [TestMethod()]
+        public void CommentOnDraftOrDeletedPostTest()
+        {
+            TelsaTra.Services.Tests.PostService.PostServiceClient posts = new TelsaTra.Services.Tests.PostService.PostServiceClient();
+            posts.CreatePost(new TelsaTra.Services.Tests.PostService.PostEntity { PostUserID = 4, PostTitle = "draft", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 10, IsHidden = true });
+            int draftID = posts.UserGetPostList(4, 10, 0, 0)[0].PostID;
+            CommentServiceClient client = new CommentServiceClient();
+            CommentEntity comment = new CommentEntity { CommentContent = "c", CommentUserID = 4, CommentUserIP = IPAddress.Parse("10.0.0.1"), CommentPostID = draftID };
+            FaultException<LeaveCommentFault> leave = Assert.ThrowsExactly<FaultException<LeaveCommentFault>>(() => client.LeaveComment(comment, CommentVisibleType.VisibleToAll));
+            Assert.AreEqual(LeaveCommentFaultType.PostNotExist, leave.Detail.FaultType);
+            Assert.AreEqual(0, client.GetCommentList(draftID, 4).Length);
+            FaultException<GeneralFault> list = Assert.ThrowsExactly<FaultException<GeneralFault>>(() => client.GetCommentList(draftID, 1));
+            Assert.AreEqual(GeneralFaultType.InvalidArgument, list.Detail.FaultType);
+            posts.DeletePost(27);
+            comment.CommentPostID = 27;
+            leave = Assert.ThrowsExactly<FaultException<LeaveCommentFault>>(() => client.LeaveComment(comment, CommentVisibleType.VisibleToAll));
+            Assert.AreEqual(LeaveCommentFaultType.PostNotExist, leave.Detail.FaultType);
         }
     }
 }

@@ -149,5 +149,38 @@ namespace TelsaTra.Services.Tests
                 Assert.Inconclusive(ex.Detail.FaultType + ex.Detail.Message);
             }
         }
+    
+
+        /// <summary>
+        ///A category is deleted only under its own type.
+        ///</summary>
+        [TestMethod()]
+        public void DeletePostCategoryWrongTypeTest()
+        {
+            PostCategoryServiceClient target = new PostCategoryServiceClient();
+            FaultException<GeneralFault> ex = Assert.ThrowsExactly<FaultException<GeneralFault>>(() => target.DeletePostCategory(9, PostCategoryType.BlogCategory));
+            Assert.AreEqual(GeneralFaultType.InvalidArgument, ex.Detail.FaultType);
+            Assert.AreEqual(2, target.GetPersonalPostCategoryList(4).Length);
+            target.DeletePostCategory(10, PostCategoryType.PersonalCategory);
+            Assert.AreEqual(1, target.GetPersonalPostCategoryList(4).Length);
+        }
+
+        /// <summary>
+        ///A duplicate category, or a personal one of an unknown user, is refused.
+        ///</summary>
+        [TestMethod()]
+        public void CreatePostCategoryRefusedTest()
+        {
+            PostCategoryServiceClient target = new PostCategoryServiceClient();
+            FaultException<CreatePostCategoryFault> ex = Assert.ThrowsExactly<FaultException<CreatePostCategoryFault>>(() =>
+                target.CreatePostCategory(new PostCategoryEntity { PostCategoryName = "LIFE", PostCategoryType = PostCategoryType.PersonalCategory, PostCategoryUserID = 4 }));
+            Assert.AreEqual(CreatePostCategoryFaultType.DuplicatePostCategory, ex.Detail.FaultType);
+            ex = Assert.ThrowsExactly<FaultException<CreatePostCategoryFault>>(() =>
+                target.CreatePostCategory(new PostCategoryEntity { PostCategoryName = "essay", PostCategoryType = PostCategoryType.BlogCategory }));
+            Assert.AreEqual(CreatePostCategoryFaultType.DuplicatePostCategory, ex.Detail.FaultType);
+            ex = Assert.ThrowsExactly<FaultException<CreatePostCategoryFault>>(() =>
+                target.CreatePostCategory(new PostCategoryEntity { PostCategoryName = "new", PostCategoryType = PostCategoryType.PersonalCategory, PostCategoryUserID = 99 }));
+            Assert.AreEqual(CreatePostCategoryFaultType.UserNotExist, ex.Detail.FaultType);
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using TelsaTra.Services.Tests.PostService;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System.ServiceModel;
@@ -132,6 +133,87 @@ namespace TelsaTra.Services.Tests
             {
                 Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
             }
+        }
+
+        #endregion
+    
+
+        #region 测试 BlogGetPostList, DeletePost
+
+        /// <summary>
+        /// The site's shown posts of a blog category.
+        /// </summary>
+        [TestMethod]
+        public void BlogGetPostListTest()
+        {
+            PostEntity[] posts = new PostServiceClient().BlogGetPostList(11, 10, 0);
+            Assert.AreEqual(1, posts.Length);
+            Assert.AreEqual(27, posts[0].PostID);
+            Assert.AreEqual("essay", posts[0].PostBlogCategoryName);
+            Assert.AreEqual("life", posts[0].PostPersonalCategoryName);
+        }
+
+        /// <summary>
+        /// A deleted post is no longer listed or read.
+        /// </summary>
+        [TestMethod]
+        public void DeletePostTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            client.DeletePost(27);
+            Assert.AreEqual(0, client.UserGetPostList(4, 0, 0, 0).Length);
+            FaultException<GeneralFault> ex = Assert.ThrowsExactly<FaultException<GeneralFault>>(() => client.ReadPost(27, 0));
+            Assert.AreEqual(GeneralFaultType.InvalidArgument, ex.Detail.FaultType);
+        }
+
+        #endregion
+        #region 测试 CreatePost rules
+
+        /// <summary>
+        /// A post counts up both its categories; a hidden one is kept as a draft its owner alone lists.
+        /// </summary>
+        [TestMethod]
+        public void CreatePostCountsAndDraftTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            client.CreatePost(new PostEntity { PostUserID = 4, PostTitle = "t", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 10, IsHidden = true });
+            Assert.IsTrue(client.UserGetPostList(4, 10, 0, 0)[0].IsHidden);
+            Assert.AreEqual(1, client.BlogGetPostList(11, 0, 0).Length);
+            TelsaTra.Services.Tests.PostCategoryService.PostCategoryServiceClient categories = new TelsaTra.Services.Tests.PostCategoryService.PostCategoryServiceClient();
+            Assert.AreEqual(1, categories.GetPersonalPostCategoryList(4).Single(c => c.PostCategoryID == 10).PostCategoryPostCount);
+            Assert.AreEqual(2, categories.GetBlogPostCategoryList()[0].PostCategoryPostCount);
+        }
+
+        /// <summary>
+        /// A post in another user's or a missing category is refused.
+        /// </summary>
+        [TestMethod]
+        public void CreatePostInWrongCategoryTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            FaultException<CreatePostFault> ex = Assert.ThrowsExactly<FaultException<CreatePostFault>>(() =>
+                client.CreatePost(new PostEntity { PostUserID = 1, PostTitle = "t", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 9 }));
+            Assert.AreEqual(CreatePostFaultType.PersonalCategoryNotExist, ex.Detail.FaultType);
+            ex = Assert.ThrowsExactly<FaultException<CreatePostFault>>(() =>
+                client.CreatePost(new PostEntity { PostUserID = 4, PostTitle = "t", PostContent = "c", PostBlogCategoryID = 9, PostPersonalCategoryID = 9 }));
+            Assert.AreEqual(CreatePostFaultType.BlogCategoryNotExist, ex.Detail.FaultType);
+        }
+
+        /// <summary>
+        /// Pages hold pageSize posts, newest first.
+        /// </summary>
+        [TestMethod]
+        public void PagingTest()
+        {
+            PostServiceClient client = new PostServiceClient();
+            client.CreatePost(new PostEntity { PostUserID = 4, PostTitle = "second", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 9 });
+            client.CreatePost(new PostEntity { PostUserID = 4, PostTitle = "third", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = 9 });
+            PostEntity[] first = client.UserGetPostList(4, 0, 2, 0);
+            Assert.AreEqual(2, first.Length);
+            Assert.AreEqual("third", first[0].PostTitle);
+            PostEntity[] second = client.UserGetPostList(4, 0, 2, 1);
+            Assert.AreEqual(1, second.Length);
+            Assert.AreEqual(27, second[0].PostID);
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using WebUserService = TelsaTra.Presentation.Web.ServiceClient.UserService;
 using TelsaTra.Services.Tests.UserService;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using System.ServiceModel;
@@ -78,6 +79,59 @@ namespace TelsaTra.Services.Tests
             {
                 Assert.Inconclusive(ex.Detail.FaultType + ex.Detail.Message);
             }
+        }
+    
+
+        /// <summary>
+        ///GetUserInfoTest 的测试
+        ///</summary>
+        [TestMethod()]
+        public void GetUserInfoTest()
+        {
+            WebUserService.UserEntity user = new WebUserService.UserServiceClient().GetUserInfo("sampleblogger");
+            Assert.AreEqual(4, user.UserID);
+            Assert.AreEqual("sampleblogger@mail.example", user.UserEmail);
+        }
+
+        /// <summary>
+        ///A registered user can be read back and has a blog titled with the nickname.
+        ///</summary>
+        [TestMethod()]
+        public void RegisterCreatesUserAndBlogTest()
+        {
+            new UserServiceClient().Register(new UserEntity { UserName = "newuser", UserNickName = "newnick", UserPassword = "pw" });
+            Assert.AreEqual("newnick", new WebUserService.UserServiceClient().GetUserInfo("newuser").UserNickName);
+            Assert.AreEqual("newnick", new TelsaTra.Services.Tests.BlogService.BlogServiceClient().GetBlogInfo("newuser").BlogTitle);
+        }
+
+        /// <summary>
+        ///A taken user name or nickname is refused.
+        ///</summary>
+        [TestMethod()]
+        public void RegisterTakenNameTest()
+        {
+            UserServiceClient target = new UserServiceClient();
+            FaultException<RegisterFault> ex = Assert.ThrowsExactly<FaultException<RegisterFault>>(() =>
+                target.Register(new UserEntity { UserName = "SampleBlogger", UserNickName = "newnick", UserPassword = "pw" }));
+            Assert.AreEqual(RegisterFaultType.DuplicateUserName, ex.Detail.FaultType);
+            ex = Assert.ThrowsExactly<FaultException<RegisterFault>>(() =>
+                target.Register(new UserEntity { UserName = "newuser", UserNickName = "reader", UserPassword = "pw" }));
+            Assert.AreEqual(RegisterFaultType.DuplicateUserNickName, ex.Detail.FaultType);
+        }
+
+        /// <summary>
+        ///A new password needs the right old one; an unknown user is refused.
+        ///</summary>
+        [TestMethod()]
+        public void ModifyUserInfoRefusedTest()
+        {
+            UserServiceClient target = new UserServiceClient();
+            FaultException<ModifyUserInfoFault> ex = Assert.ThrowsExactly<FaultException<ModifyUserInfoFault>>(() =>
+                target.ModifyUserInfo(new UserEntity { UserID = 4, UserPassword = "123456" }, "wrong"));
+            Assert.AreEqual(ModifyUserInfoFaultType.PasswordNotMatch, ex.Detail.FaultType);
+            ex = Assert.ThrowsExactly<FaultException<ModifyUserInfoFault>>(() =>
+                target.ModifyUserInfo(new UserEntity { UserID = 99, UserEmail = "x@mail.example" }, null));
+            Assert.AreEqual(ModifyUserInfoFaultType.UserNotExist, ex.Detail.FaultType);
         }
     }
 }
