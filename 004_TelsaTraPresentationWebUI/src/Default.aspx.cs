@@ -41,7 +41,7 @@ namespace TelsaTra.Presentation.Web.UI
                 {
                     // An unknown blog writes the error text and ends the response, so nothing
                     // below runs for it.
-                    if (ex.Detail.FaultType == BlogGeneralFaultType.BlogNotExist)
+                    if (ex.Detail.FaultType == BlogGeneralFaultType.InvalidArgument)
                     {
                         Response.Write(Resources.ErrorMessage.BlogNotExist);
                         Response.End();
@@ -54,7 +54,7 @@ namespace TelsaTra.Presentation.Web.UI
                 }
                 catch (System.ServiceModel.FaultException<UserGeneralFault> ex)
                 {
-                    if (ex.Detail.FaultType == UserGeneralFaultType.UserNotExist)
+                    if (ex.Detail.FaultType == UserGeneralFaultType.InvalidArgument)
                     {
                         Response.Write(Resources.ErrorMessage.BlogNotExist);
                         Response.End();

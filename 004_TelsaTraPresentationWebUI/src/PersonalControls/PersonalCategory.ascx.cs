@@ -39,7 +39,7 @@ namespace TelsaTra.Presentation.Web.UI.PersonalControls
                 {
                     // A missing user is reported to the reader as a missing blog; Response.End
                     // stops the page instead of letting the fault surface.
-                    if (ex.Detail.FaultType == UserGeneralFaultType.UserNotExist)
+                    if (ex.Detail.FaultType == UserGeneralFaultType.InvalidArgument)
                     {
                         Response.Write(Resources.ErrorMessage.BlogNotExist);
                         Response.End();
