@@ -11,7 +11,9 @@ host=$!
 exec 3> .run/host.in
 setsid ./site.sh webforms > .run/webforms.log 2>&1 &
 sites="$!"
-for port in 8731 8081; do
+setsid ./site.sh mvc > .run/mvc.log 2>&1 &
+sites="$sites $!"
+for port in 8731 8081 8082; do
   for i in $(seq 60); do
     (echo > /dev/tcp/127.0.0.1/$port) 2>/dev/null && break
     sleep 0.5

@@ -59,7 +59,7 @@ namespace MvcApplication.Controllers
                 {
                     // Writes the not-found message straight into the response and ends it, so the
                     // null returned below never reaches a rendered view.
-                    case UserGeneralFaultType.UserNotFound:
+                    case UserGeneralFaultType.InvalidArgument:
                         Response.Write(ErrorMessage.BlogNotExist);
                         Response.End();
                         break;
@@ -116,7 +116,20 @@ namespace MvcApplication.Controllers
         [ControllerAction]
         public void ShowPost(string postID)
         {
-
+            // Read as the anonymous reader (userID 0).
+            PostServiceClient postServiceClient = new PostServiceClient();
+            try
+            {
+                RenderView("ShowPost", postServiceClient.ReadPost(int.Parse(postID), 0));
+            }
+            catch (FaultException<PostGeneralFault> fe)
+            {
+                throw new ApplicationException(string.Format("[{0}] {1}", fe.Detail.FaultType.ToString(), fe.Detail.Message));
+            }
+            finally
+            {
+                postServiceClient.Close();
+            }
         }
     }
 }

@@ -1,0 +1,3 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="PersonalSearch.ascx.cs" Inherits="MvcApplication.Views.Controls.PersonalSearch" %>
+<h3>搜索</h3>
+<input type="text" name="keyword" /> <input type="button" value="搜索" />
