@@ -7,11 +7,9 @@
 cd "$(dirname "$0")" || exit 1
 case "$1" in
   webforms)
-    root=$PWD/004_TelsaTraPresentationWebUI/src; port=8081
-    # /{user}/Default.aspx?CategoryID=n reaches Default.aspx with the user under the key UserName.
-    rewrite='rewrite ^/([^/]+)/Default\.aspx$ /Default.aspx?UserName=$1 last;' ;;
+    root=$PWD/004_TelsaTraPresentationWebUI/src; port=8081 ;;
   mvc)
-    root=$PWD/008_MvcApplication/src/MvcApplication; port=8082; rewrite='' ;;
+    root=$PWD/008_MvcApplication/src/MvcApplication; port=8082 ;;
   *)
     echo "usage: $0 webforms|mvc" >&2; exit 2 ;;
 esac
@@ -33,7 +31,6 @@ http {
     listen 127.0.0.1:$port;
     root $root;
     location / {
-      $rewrite
       include /etc/nginx/fastcgi_params;
       fastcgi_param PATH_INFO "";
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
