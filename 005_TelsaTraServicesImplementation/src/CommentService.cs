@@ -54,6 +54,11 @@ namespace TelsaTra.Services.Implementation
                     throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的评论内容", LeaveCommentFaultType.InvalidArgument));
                 }
 
+                if (ce.CommentUserIP == null)
+                {
+                    throw new FaultException<LeaveCommentFault>(new LeaveCommentFault("无效的用户IP地址", LeaveCommentFaultType.InvalidArgument));
+                }
+
                 #endregion
 
                 using (TelsaTraContext context = new TelsaTraContext())
@@ -157,7 +162,7 @@ namespace TelsaTra.Services.Implementation
                                 CommentPostID = post.PostID,
                                 CommentSubmitTime = c.CommentSubmitTime,
                                 CommentUserLink = c.CommentUserLink,
-                                CommentUserName = c.CommentUserName ?? context.Users.SingleOrDefault(user => user.UserID == c.CommentUserID).UserName,
+                                CommentUserName = string.IsNullOrEmpty(c.CommentUserName) ? context.Users.SingleOrDefault(user => user.UserID == c.CommentUserID).UserName : c.CommentUserName,
                                 CommentUserIP = IPAddress.Parse(c.CommentIP),
                                 CommentUserID = c.CommentUserID,
                                 CommentPostTitle = c.Post.PostTitle,
@@ -213,7 +218,7 @@ namespace TelsaTra.Services.Implementation
                             CommentPostID = c.CommentPostID,
                             CommentSubmitTime = c.CommentSubmitTime,
                             CommentUserLink = c.CommentUserLink,
-                            CommentUserName = c.CommentUserName ?? context.Users.SingleOrDefault(user => user.UserID == c.CommentUserID).UserName,
+                            CommentUserName = string.IsNullOrEmpty(c.CommentUserName) ? context.Users.SingleOrDefault(user => user.UserID == c.CommentUserID).UserName : c.CommentUserName,
                             CommentUserIP = IPAddress.Parse(c.CommentIP),
                             CommentUserID = c.CommentUserID,
                             CommentPostTitle = c.Post.PostTitle,
@@ -321,7 +326,7 @@ namespace TelsaTra.Services.Implementation
             {
                 if (commentID <= 0)
                 {
-                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("无效的评论ID", DeleteCommentFaultType.HaveNoRight));
+                    throw new FaultException<DeleteCommentFault>(new DeleteCommentFault("无效的评论ID", DeleteCommentFaultType.InvalidArgument));
                 }
 
                 if (userID <= 0)

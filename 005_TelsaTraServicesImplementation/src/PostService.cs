@@ -136,7 +136,7 @@ namespace TelsaTra.Services.Implementation
 					if (context.Users.Where(user => user.UserID == post.PostUserID && user.UserStatus == (byte)UserStatus.正常).Count() <= 0)
 						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该用户不存在", ModifyPostFaultType.UserNotExist));
 					
-					DataAccess.LinqToSql.Post po = context.Posts.SingleOrDefault(p => p.PostID == post.PostID && (p.PostStatus == (byte)PostStatus.显示 || p.PostStatus == (byte)PostStatus.草稿));
+					DataAccess.LinqToSql.Post po = context.Posts.SingleOrDefault(p => p.PostID == post.PostID && p.PostUserID == post.PostUserID && (p.PostStatus == (byte)PostStatus.显示 || p.PostStatus == (byte)PostStatus.草稿));
 					if (po == null)
 						throw new FaultException<ModifyPostFault>(new ModifyPostFault("帖子不存在", ModifyPostFaultType.PostNotExist));
 

@@ -178,7 +178,6 @@ namespace TelsaTra.Services.Implementation
                         UserEntity user = new UserEntity()
                         {
                             UserID = originalUser.UserID,
-                            UserPassword = originalUser.UserPassword,
                             UserEmail = originalUser.UserEmail,
                             UserName = originalUser.UserName,
                             UserNickName = originalUser.UserNickName,

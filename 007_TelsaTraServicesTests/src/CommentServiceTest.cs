@@ -59,6 +59,10 @@ namespace TelsaTra.Services.Tests
                 // no separator.
                 Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
             }
+
+            // A user's comment sent with an empty name is listed under the user's name.
+            client.LeaveComment(new CommentEntity { CommentContent = "c", CommentUserID = 4, CommentUserName = "", CommentUserIP = IPAddress.Parse("10.0.0.1"), CommentPostID = 27 }, CommentVisibleType.VisibleToAll);
+            Assert.AreEqual("sampleblogger", client.GetCommentList(27, 1)[0].CommentUserName);
         }
 
         /// <summary>

@@ -91,6 +91,15 @@ namespace TelsaTra.Services.Tests
             {
                 Assert.Inconclusive(ex.Detail.FaultType.ToString() + ex.Detail.Message);
             }
+
+            // User 1, in a category of their own, can't take over user 4's post.
+            TelsaTra.Services.Tests.PostCategoryService.PostCategoryServiceClient categories = new TelsaTra.Services.Tests.PostCategoryService.PostCategoryServiceClient();
+            categories.CreatePostCategory(new TelsaTra.Services.Tests.PostCategoryService.PostCategoryEntity { PostCategoryName = "mine", PostCategoryType = TelsaTra.Services.Tests.PostCategoryService.PostCategoryType.PersonalCategory, PostCategoryUserID = 1 });
+            int categoryID = categories.GetPersonalPostCategoryList(1)[0].PostCategoryID;
+            FaultException<ModifyPostFault> notOwner = Assert.ThrowsExactly<FaultException<ModifyPostFault>>(() => client.ModifyPost(new PostEntity()
+                { PostUserID = 1, PostTitle = "t", PostContent = "c", PostBlogCategoryID = 11, PostPersonalCategoryID = categoryID, PostID = 27 }));
+            Assert.AreEqual(ModifyPostFaultType.PostNotExist, notOwner.Detail.FaultType);
+            Assert.AreEqual(4, client.ReadPost(27, 0).PostUserID);
         }
 
         #endregion

@@ -91,6 +91,7 @@ namespace TelsaTra.Services.Tests
             WebUserService.UserEntity user = new WebUserService.UserServiceClient().GetUserInfo("sampleblogger");
             Assert.AreEqual(4, user.UserID);
             Assert.AreEqual("sampleblogger@mail.example", user.UserEmail);
+            Assert.IsNull(user.UserPassword);
         }
 
         /// <summary>
