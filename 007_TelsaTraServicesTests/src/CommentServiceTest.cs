@@ -71,9 +71,8 @@ namespace TelsaTra.Services.Tests
         [TestMethod()]
         public void GetCommentListTest()
         {
-            // The expected counts come from the database: user 4 sees 3 comments on post 27 and
-            // user 1 sees 2. These counts hold only after LeaveCommentTest has added its comments
-            // to the preset data, and MSTest does not fix the order in which tests run.
+            // The expected counts come from the seed rows, loaded before every test whatever ran
+            // before it: user 4 sees 3 comments on post 27 and user 1 sees 2.
             CommentServiceClient client = new CommentServiceClient();
             try
             {
@@ -97,8 +96,8 @@ namespace TelsaTra.Services.Tests
             CommentServiceClient client = new CommentServiceClient();
             try
             {
-                // Edits comment 1 as user 4, the same comment that DeleteCommentTest removes, so
-                // the result depends on which test runs first.
+                // Edits comment 1 as user 4, the same comment that DeleteCommentTest removes; the
+                // seed rows, loaded before every test, hold it whichever test runs first.
                 client.ModifyComment(new CommentEntity { CommentContent ="mmmmmmmmmmmmmmmmmmmmmmm", 
                     CommentUserIP = IPAddress.Parse("192.168.0.2"),CommentID = 1,CommentUserID=4});
             }

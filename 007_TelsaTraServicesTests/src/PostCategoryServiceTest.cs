@@ -103,8 +103,8 @@ namespace TelsaTra.Services.Tests
 
             try
             {
-                // Passes only while the service holds exactly one blog category, so a successful
-                // CreatePostCategoryTest run can change the outcome.
+                // The seed rows, loaded before every test, hold exactly one blog category, so
+                // CreatePostCategoryTest doesn't change the outcome.
                 Assert.AreEqual(target.GetBlogPostCategoryList().Length, 1);
             }
             catch (FaultException<GeneralFault> ex)

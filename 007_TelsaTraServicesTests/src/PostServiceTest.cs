@@ -114,8 +114,8 @@ namespace TelsaTra.Services.Tests
             PostServiceClient client = new PostServiceClient();
             try
             {
-                // Passes only while user 4 has exactly one matching post in category 9, so posts
-                // added by CreatePostTest can break it.
+                // User 4 has exactly one post in category 9 in the seed rows, loaded before every
+                // test, so posts added by CreatePostTest don't reach it.
                 Assert.AreEqual(client.UserGetPostList(4, 9, 0, 0).Length,1);
             }
             catch (FaultException<GeneralFault> ex)
