@@ -83,13 +83,15 @@ namespace TelsaTra.Services.Tests
         }
 
         /// <summary>
-        ///Category shows only that category's posts.
+        ///Category shows only that category's posts, for a category ID of any length.
         ///</summary>
         [TestMethod()]
         public void CategoryTest()
         {
             StringAssert.Contains(Get("sampleblogger/Categories/9/Page/1"), ">First post</a>");
-            Assert.IsFalse(Get("sampleblogger/Categories/10/Page/1").Contains("First post"));
+            string page = Get("sampleblogger/Categories/10/Page/1");
+            StringAssert.Contains(page, "<h1>Sample blog</h1>");
+            Assert.IsFalse(page.Contains("First post"));
         }
 
         /// <summary>

@@ -9,8 +9,8 @@ namespace System.Web.Mvc
 
     /// <summary>
     /// A URL template such as "[userName]/Default.aspx/[page]": literal segments and [name] segments.
-    /// A missing trailing [name] segment takes its value from Defaults; Validation holds a pattern for
-    /// a [name] segment's value.
+    /// A missing trailing [name] segment takes its value from Defaults; Validation holds a pattern that
+    /// the whole value of a [name] segment must match.
     /// </summary>
     public class Route
     {
@@ -47,7 +47,7 @@ namespace System.Web.Mvc
             foreach (KeyValuePair<string, object> pattern in Properties(Validation))
             {
                 object value;
-                if (values.TryGetValue(pattern.Key, out value) && !Regex.IsMatch(Convert.ToString(value), (string)pattern.Value))
+                if (values.TryGetValue(pattern.Key, out value) && !Regex.IsMatch(Convert.ToString(value), "^(?:" + pattern.Value + ")$"))
                     return null;
             }
             return values;

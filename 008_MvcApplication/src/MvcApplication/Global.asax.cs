@@ -33,8 +33,8 @@ namespace MvcApplication
                 },
                 RouteHandler = typeof(MvcRouteHandler)
             });
-            // The postID pattern is a single digit class, so only IDs accepted by that pattern
-            // reach ShowPost; otherwise the next route is tried.
+            // The postID pattern takes one or more digits, so only numeric IDs reach ShowPost;
+            // otherwise the next route is tried.
             RouteTable.Routes.Add(new Route
             {
                 Url = "[userName]/Posts/[postID]",
@@ -46,7 +46,7 @@ namespace MvcApplication
                 RouteHandler = typeof(MvcRouteHandler),
                 Validation = new
                 {
-                    postID = @"\d"
+                    postID = @"\d+"
                 }
             });
             // Category pages default to page 1 when the page segment is absent; categoryID must
@@ -63,7 +63,7 @@ namespace MvcApplication
                 RouteHandler = typeof(MvcRouteHandler),
                 Validation = new
                 {
-                    categoryID = @"\d"
+                    categoryID = @"\d+"
                 }
             });
         }

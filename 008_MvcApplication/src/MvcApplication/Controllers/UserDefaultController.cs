@@ -86,17 +86,29 @@ namespace MvcApplication.Controllers
             finally
             {
                 // Close ServiceClients
-                blogServiceClient.Close();
+                CloseServiceClient(blogServiceClient);
                 // Each client is closed in the finally block, so all five are closed even when a
                 // fault is caught or rethrown.
-                postCategoryServiceClient.Close();
-                postServiceClient.Close();
-                userServiceClient.Close();
-                commenetServiceClient.Close();
+                CloseServiceClient(postCategoryServiceClient);
+                CloseServiceClient(postServiceClient);
+                CloseServiceClient(userServiceClient);
+                CloseServiceClient(commenetServiceClient);
             }
 
             // Reached only after the not-found branch.
             return null;
+        }
+
+        /// <summary>
+        /// Closes a service client; one whose channel has faulted is aborted instead, since Close
+        /// would throw on it and hide the error that faulted it.
+        /// </summary>
+        private static void CloseServiceClient(ICommunicationObject serviceClient)
+        {
+            if (serviceClient.State == CommunicationState.Faulted)
+                serviceClient.Abort();
+            else
+                serviceClient.Close();
         }
 
         [ControllerAction]
@@ -128,7 +140,7 @@ namespace MvcApplication.Controllers
             }
             finally
             {
-                postServiceClient.Close();
+                CloseServiceClient(postServiceClient);
             }
         }
     }
