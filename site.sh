@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Starts a site in nginx with fastcgi-mono-server4 (the ASP.NET host), with the service host
 # (./host.sh) running:
-#   ./site.sh webforms   the Web Forms site (004) on http://127.0.0.1:8081/{user}/Default.aspx
-#   ./site.sh mvc        the MVC site (008) on http://127.0.0.1:8082/{user}/Default.aspx
+#   ./site.sh webforms   the Web Forms site (TelsaTra.Presentation.Web.UI) on http://127.0.0.1:8081/{user}/Default.aspx
+#   ./site.sh mvc        the MVC site (MvcApplication) on http://127.0.0.1:8082/{user}/Default.aspx
 # Build first: dotnet build TelsaTra.slnx. Serves until stopped (Ctrl-C).
 cd "$(dirname "$0")" || exit 1
 case "$1" in
   webforms)
-    root=$PWD/004_TelsaTraPresentationWebUI/src; port=8081 ;;
+    root=$PWD/TelsaTra.Presentation.Web.UI/src; port=8081 ;;
   mvc)
-    root=$PWD/008_MvcApplication/src/MvcApplication; port=8082 ;;
+    root=$PWD/MvcApplication/src/MvcApplication; port=8082 ;;
   *)
     echo "usage: $0 webforms|mvc" >&2; exit 2 ;;
 esac

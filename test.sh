@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds everything, starts the service host and the sites the way the README does (making the
-# database when there is none), runs the tests (each loads 007's seed.sql into the database first),
-# stops what it started and prints "N passed, N failed".
+# database when there is none), runs the tests (each loads TelsaTra.Services.Tests/seed.sql into the
+# database first), stops what it started and prints "N passed, N failed".
 cd "$(dirname "$0")" || exit 1
 dotnet build TelsaTra.slnx -v q -nologo || exit 1
 mkdir -p .run
@@ -19,7 +19,7 @@ for port in 8731 8081 8082; do
     sleep 0.5
   done
 done
-dotnet test 007_TelsaTraServicesTests --no-build 2>&1 | tee .run/test.log
+dotnet test TelsaTra.Services.Tests --no-build 2>&1 | tee .run/test.log
 for pid in $sites; do kill -- -$pid; done
 exec 3>&-
 wait

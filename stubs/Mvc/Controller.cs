@@ -1,6 +1,6 @@
 // Stand-in for the controllers and views of the December 2007 ASP.NET MVC preview, which no
 // registry serves: Controller, the ControllerAction attribute, and the view classes the MVC site's
-// (008) pages, master and user controls inherit. Only what 008 calls and its views need.
+// (MvcApplication) pages, master and user controls inherit. Only what it calls and its views need.
 namespace System.Web.Mvc
 {
     using System.Web.Compilation;

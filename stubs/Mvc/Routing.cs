@@ -1,6 +1,6 @@
 // Stand-in for the routing of the December 2007 ASP.NET MVC preview, which no registry serves:
 // Route, RouteTable, MvcRouteHandler and the module, registered in the site's Web.config, that runs
-// them in ASP.NET. Only what the MVC site (008) calls.
+// them in ASP.NET. Only what the MVC site (MvcApplication) calls.
 namespace System.Web.Mvc
 {
     using System.Collections.Generic;

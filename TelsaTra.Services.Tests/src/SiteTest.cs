@@ -19,7 +19,7 @@ namespace TelsaTra.Services.Tests
     }
 
     /// <summary>
-    ///The Web Forms site (004), showing the seeded blog through the running services.
+    ///The Web Forms site (TelsaTra.Presentation.Web.UI), showing the seeded blog through the running services.
     ///</summary>
     [TestClass()]
     public class WebFormsSiteTest
@@ -57,7 +57,7 @@ namespace TelsaTra.Services.Tests
     }
 
     /// <summary>
-    ///The MVC site (008): each route renders the seeded blog the way the controller hands it over.
+    ///The MVC site (MvcApplication): each route renders the seeded blog the way the controller hands it over.
     ///</summary>
     [TestClass()]
     public class MvcSiteTest
