@@ -37,8 +37,8 @@ namespace TelsaTra.Services.Implementation
                 {
                     Blog blog = context.Blogs.SingleOrDefault(b =>
                         b.BlogUserID == be.BlogUserID &&
-                        b.BlogStatus == 1 &&
-                        b.User.UserStatus == 1);
+                        b.BlogStatus == (byte)BlogStatus.Normal &&
+                        b.User.UserStatus == (byte)UserStatus.Normal);
                     if (blog != null)
                     {
                         blog.BlogTitle = be.BlogTitle;
@@ -75,8 +75,8 @@ namespace TelsaTra.Services.Implementation
                 {
                     Blog blog = context.Blogs.SingleOrDefault(b =>
                         b.User.UserName.ToLower() == userName.ToLower() &&
-                        b.BlogStatus == 1 &&
-                        b.User.UserStatus == 1);
+                        b.BlogStatus == (byte)BlogStatus.Normal &&
+                        b.User.UserStatus == (byte)UserStatus.Normal);
 
                     if (blog != null)
                     {
@@ -92,8 +92,8 @@ namespace TelsaTra.Services.Implementation
                             BlogLastCreatePostTime = blog.BlogLastCreatePostTime,
                             BlogPostCount = blog.BlogPostCount,
                             BlogScore = blogScore,
-                            BlogRank = context.Blogs.Where(b => b.BlogStatus == 1 &&
-                                b.User.UserStatus == 1 &&
+                            BlogRank = context.Blogs.Where(b => b.BlogStatus == (byte)BlogStatus.Normal &&
+                                b.User.UserStatus == (byte)UserStatus.Normal &&
                                 b.BlogPostCount * 100 + b.BlogCommentCount * 10 + b.BlogClickCount > blogScore).Count() + 1
                         };
 
@@ -131,7 +131,7 @@ namespace TelsaTra.Services.Implementation
                 {
                     Blog blog = context.Blogs.SingleOrDefault(b =>
                         b.BlogID == blogID &&
-                        b.BlogStatus == 1);
+                        b.BlogStatus == (byte)BlogStatus.Normal);
                     if (blog != null)
                     {
                         //点击计数器自动加1

@@ -71,7 +71,7 @@ namespace TelsaTra.Services.Implementation
                     }
 
                     //检查blog状态
-                    Blog blog = context.Blogs.SingleOrDefault(b => b.BlogUserID == post.PostUserID && b.BlogStatus == 1);
+                    Blog blog = context.Blogs.SingleOrDefault(b => b.BlogUserID == post.PostUserID && b.BlogStatus == (byte)BlogStatus.Normal);
 
                     if (blog == null)
                     {

@@ -34,25 +34,25 @@ namespace TelsaTra.Services.Implementation
                 {
                     if (postCategory.PostCategoryType == PostCategoryType.BlogCategory)
                     {
-                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryStatus == 1).Count() > 0)
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Count() > 0)
                         {
                             throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该网站文章分类已存在", CreatePostCategoryFaultType.DuplicatePostCategory));
                         }
                     }
                     else if (postCategory.PostCategoryType == PostCategoryType.PersonalCategory)
                     {
-                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryUserID == postCategory.PostCategoryUserID && pc.PostCategoryStatus == 1).Count() > 0)
+                        if (context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryName == postCategory.PostCategoryName && pc.PostCategoryUserID == postCategory.PostCategoryUserID && pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Count() > 0)
                         {
                             throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该个人文章分类已存在", CreatePostCategoryFaultType.DuplicatePostCategory));
                         }
 
-                        if (context.Users.Where(user => user.UserID == postCategory.PostCategoryUserID && user.UserStatus == 1).Count() <= 0)
+                        if (context.Users.Where(user => user.UserID == postCategory.PostCategoryUserID && user.UserStatus == (byte)UserStatus.Normal).Count() <= 0)
                         {
                             throw new FaultException<CreatePostCategoryFault>(new CreatePostCategoryFault("该用户不存在", CreatePostCategoryFaultType.UserNotExist));
                         }
                     }
 
-                    context.PostCategories.InsertOnSubmit(new PostCategory() { PostCategoryName = postCategory.PostCategoryName, PostCategoryDescription = postCategory.PostCategoryDescription, PostCategoryType = (byte)postCategory.PostCategoryType, PostCategoryUserID = postCategory.PostCategoryUserID, PostCategoryPostCount = 0, PostCategoryStatus = 1 });
+                    context.PostCategories.InsertOnSubmit(new PostCategory() { PostCategoryName = postCategory.PostCategoryName, PostCategoryDescription = postCategory.PostCategoryDescription, PostCategoryType = (byte)postCategory.PostCategoryType, PostCategoryUserID = postCategory.PostCategoryUserID, PostCategoryPostCount = 0, PostCategoryStatus = (byte)PostCategoryStatus.正常 });
                     context.SubmitChanges();
                 }
             }
@@ -96,7 +96,7 @@ namespace TelsaTra.Services.Implementation
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategory.PostCategoryID && cat.PostCategoryStatus == 1).SingleOrDefault();
+                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategory.PostCategoryID && cat.PostCategoryStatus == (byte)PostCategoryStatus.正常).SingleOrDefault();
                     if (targetPostCategory == null)
                     {
                         throw new FaultException<ModifyPostCategoryFault>(new ModifyPostCategoryFault("分类不存在", ModifyPostCategoryFaultType.CategoryNotExist));
@@ -131,7 +131,7 @@ namespace TelsaTra.Services.Implementation
             {
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    return context.PostCategories.Where(pc => pc.PostCategoryUserID == userID && pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    return context.PostCategories.Where(pc => pc.PostCategoryUserID == userID && pc.PostCategoryType == (byte)PostCategoryType.PersonalCategory && pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Select(pc => new PostCategoryEntity()
                     {
                         PostCategoryID = pc.PostCategoryID,
                         PostCategoryName = pc.PostCategoryName,
@@ -165,7 +165,7 @@ namespace TelsaTra.Services.Implementation
             {
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    return context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryStatus == 1).Select(pc => new PostCategoryEntity()
+                    return context.PostCategories.Where(pc => pc.PostCategoryType == (byte)PostCategoryType.BlogCategory && pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Select(pc => new PostCategoryEntity()
                     {
                         PostCategoryID = pc.PostCategoryID,
                         PostCategoryName = pc.PostCategoryName,
@@ -204,7 +204,7 @@ namespace TelsaTra.Services.Implementation
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategoryID && cat.PostCategoryStatus == 1).SingleOrDefault();
+                    var targetPostCategory = context.PostCategories.Where(cat => cat.PostCategoryID == postCategoryID && cat.PostCategoryStatus == (byte)PostCategoryStatus.正常).SingleOrDefault();
                     if (targetPostCategory != null)
                     {
                         if (targetPostCategory.PostCategoryType == (byte)pct)
