@@ -5,8 +5,7 @@ namespace TelsaTra.DataAccess.LinqToSql
     /// </summary>
     public enum UserStatus : byte
     {
-        正常 = 1,
-        Normal = 正常
+        Normal = 1
     }
 
     /// <summary>
@@ -24,9 +23,7 @@ namespace TelsaTra.DataAccess.LinqToSql
     {
         删除 = 0,
         显示 = 1,
-        草稿 = 2,
-        APPROVED = 显示,
-        DRAFT = 草稿
+        草稿 = 2
     }
 
     /// <summary>

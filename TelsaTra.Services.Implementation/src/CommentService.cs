@@ -63,7 +63,7 @@ namespace TelsaTra.Services.Implementation
 
                 using (TelsaTraContext context = new TelsaTraContext())
                 {
-                    Post post = context.Posts.SingleOrDefault(p => p.PostID == ce.CommentPostID && p.PostStatus == Convert.ToByte(PostStatus.APPROVED));
+                    Post post = context.Posts.SingleOrDefault(p => p.PostID == ce.CommentPostID && p.PostStatus == Convert.ToByte(PostStatus.显示));
 
                     if (post == null)
                     {
@@ -135,7 +135,7 @@ namespace TelsaTra.Services.Implementation
 
                     using (TelsaTraContext context = new TelsaTraContext())
                     {
-                        var post = context.Posts.SingleOrDefault(p => p.PostID == postID && (p.PostStatus == Convert.ToByte(PostStatus.APPROVED) || (p.PostStatus == Convert.ToByte(PostStatus.DRAFT) && userID == p.PostUserID)));
+                        var post = context.Posts.SingleOrDefault(p => p.PostID == postID && (p.PostStatus == Convert.ToByte(PostStatus.显示) || (p.PostStatus == Convert.ToByte(PostStatus.草稿) && userID == p.PostUserID)));
                         if (post == null)
                         {
                             throw new FaultException<CommentGeneralFault>(new CommentGeneralFault("该文章不存在", CommentGeneralFaultType.InvalidArgument));

@@ -59,7 +59,7 @@ namespace TelsaTra.Services.Implementation
 
 					++postBlogC.PostCategoryPostCount;
 
-					User user = context.Users.SingleOrDefault(u => u.UserID == post.PostUserID && u.UserStatus == (byte)UserStatus.正常);
+					User user = context.Users.SingleOrDefault(u => u.UserID == post.PostUserID && u.UserStatus == (byte)UserStatus.Normal);
 					if (user == null)
 						throw new FaultException<CreatePostFault>(new CreatePostFault("该用户不存在", CreatePostFaultType.UserNotExist));
 
@@ -133,7 +133,7 @@ namespace TelsaTra.Services.Implementation
 															pc.PostCategoryStatus == (byte)PostCategoryStatus.正常).Count() <= 0)
 						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该网站文章分类不存在", ModifyPostFaultType.BlogCategoryNotExist));
 
-					if (context.Users.Where(user => user.UserID == post.PostUserID && user.UserStatus == (byte)UserStatus.正常).Count() <= 0)
+					if (context.Users.Where(user => user.UserID == post.PostUserID && user.UserStatus == (byte)UserStatus.Normal).Count() <= 0)
 						throw new FaultException<ModifyPostFault>(new ModifyPostFault("该用户不存在", ModifyPostFaultType.UserNotExist));
 					
 					DataAccess.LinqToSql.Post po = context.Posts.SingleOrDefault(p => p.PostID == post.PostID && p.PostUserID == post.PostUserID && (p.PostStatus == (byte)PostStatus.显示 || p.PostStatus == (byte)PostStatus.草稿));
@@ -328,7 +328,7 @@ namespace TelsaTra.Services.Implementation
 						++po.PostReadCount;
 						if (userID != 0)
 						{
-							User user = context.Users.SingleOrDefault(u => u.UserID == userID && u.UserStatus == (byte)UserStatus.正常);
+							User user = context.Users.SingleOrDefault(u => u.UserID == userID && u.UserStatus == (byte)UserStatus.Normal);
 							if (user != null)
 								++user.UserReadPostCount;
 						}

@@ -27,7 +27,7 @@ namespace MvcApplication.Controllers
             PostCategoryServiceClient postCategoryServiceClient = new PostCategoryServiceClient();
             PostServiceClient postServiceClient = new PostServiceClient();
             UserServiceClient userServiceClient = new UserServiceClient();
-            CommentServiceClient commenetServiceClient = new CommentServiceClient();
+            CommentServiceClient commentServiceClient = new CommentServiceClient();
             #endregion
 
             // The user lookup runs first because every later call needs userEntity.UserID; a
@@ -39,7 +39,7 @@ namespace MvcApplication.Controllers
                 BlogEntity blog = blogServiceClient.GetBlogInfo(userName);
                 List<PostCategoryEntity> postCategories = postCategoryServiceClient.GetPersonalPostCategoryList(userEntity.UserID);
                 List<PostEntity> postEntities = postServiceClient.UserGetPostList(userEntity.UserID, categoryID, AppSettingKeys.PersonalPostListPageSize, pageIndex);
-                List<CommentEntity> latestComments = commenetServiceClient.GetLatestCommentList(userEntity.UserID, AppSettingKeys.PersonalLatestTenCommentsCount);
+                List<CommentEntity> latestComments = commentServiceClient.GetLatestCommentList(userEntity.UserID, AppSettingKeys.PersonalLatestTenCommentsCount);
                 #endregion
 
                 #region  Views
@@ -92,7 +92,7 @@ namespace MvcApplication.Controllers
                 CloseServiceClient(postCategoryServiceClient);
                 CloseServiceClient(postServiceClient);
                 CloseServiceClient(userServiceClient);
-                CloseServiceClient(commenetServiceClient);
+                CloseServiceClient(commentServiceClient);
             }
 
             // Reached only after the not-found branch.
